@@ -1,0 +1,4 @@
+/// <summary>
+/// Parameterless notification raised when a window closes.
+/// </summary>
+public delegate void CloseCallback();

@@ -1,0 +1,88 @@
+using UnityEngine;
+/// <summary>
+/// 新pvp 关卡构造工厂
+/// </summary>
+internal class NetPvpLevelMapInitor : LevelMapInitorBase
+{
+    /// <summary>
+    /// The level id comes from the module's GetLevelId. Levelmap.MapId then selects the
+    /// LevelmapData row, so the id must exist in Levelmap.
+    /// </summary>
+    int m_levelId;
+    public NetPvpLevelMapInitor()
+    {
+    }
+    public override void Init(ModuleAstarBattle battleModule)
+    {
+        base.Init(battleModule);
+        m_levelId = battleModule.GetLevelId();
+
+        TDStruct.Levelmap level  = Tuner.Data.TDRoot.getTable("Levelmap").GetStruct<TDStruct.Levelmap>(m_levelId);
+
+        TDStruct.LevelmapData levelMapData = Tuner.Data.TDRoot.getTable("LevelmapData").GetStruct<TDStruct.LevelmapData>(level.MapId);
+
+        m_battleModule.GetAstarMapMgr().Init(levelMapData.Xsize, levelMapData.Zsize, m_battleModule);
+        m_battleModule.GetAstarPathFinder().Init(levelMapData.searchNodeMax, m_battleModule);
+
+        string url = Tuner.LocationHelper.GetLoadFileURL("/assets/3dScene/" + levelMapData.mapBundle);
+        FrameUtil.GetResRoot().AddRequestCheckCallback(url, "ab", LoadMapCallBack, m_battleModule.GetCallbackCheckObj());
+
+        string urlSceneData = Tuner.LocationHelper.GetLoadFileURL("/assets/3dScene/" + levelMapData.mapSceneDataBundle);
+        FrameUtil.GetResRoot().AddRequestCheckCallback(urlSceneData, "ab", GUtil.LoadSceneDataCallBack, m_battleModule.GetCallbackCheckObj());
+
+        // Both branches end in OnCollisionFileLoadCallback. Without a collision file, the 0.001 s
+        // timer makes the callback arrive after Init returns.
+        if (levelMapData.hasCollisionFile == 1)
+        {
+            m_battleModule.GetAstarMapMgr().AsyncLoadCollisionFile("/assets/3dScene/" + levelMapData.CollisionFile,false);
+        }
+        else
+        {
+            SingletonMgr.GetTimerHelper().AddTimer(0.001f, null, m_battleModule.GetCallbackCheckObj(),
+                new TimerHelper.timerCallback(m_battleModule.OnCollisionFileLoadCallback));
+        }
+    }
+
+    public override void InitBuildUnit()
+    {
+        bool leaderFound = false;
+        BattleUnitInfo homeleader1 = null;
+
+        // Side 1 keeps the last flagged big home in the list; the side 2 loop stops at the first.
+        for (int i = 0; i < m_battleModule.GetIntoParam().m_player1SideBattleInfo.m_teamList.Count; i++)
+        {
+            BattleUnitInfo unit = m_battleModule.GetIntoParam().m_player1SideBattleInfo.m_teamList[i];
+            if (unit.m_isBigHome)
+            {
+                homeleader1 = unit;
+                leaderFound = true;
+            }
+        }
+        // Only a missing side 1 home is logged.
+        if (!leaderFound)
+        {
+            Debug.LogError("pvp level init no main leader ");
+        }
+        if (homeleader1 != null)
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
+
+        //add building  
+        BattleUnitInfo homeleader2 = null;
+
+        for (int i = 0; i < m_battleModule.GetIntoParam().m_player2SideBattleInfo.m_teamList.Count; i++)
+        {
+            BattleUnitInfo unit = m_battleModule.GetIntoParam().m_player2SideBattleInfo.m_teamList[i];
+
+            if (unit.m_isBigHome)
+            {
+                homeleader2 = unit;
+                break;
+            }
+        }
+
+        // Both sides get a BigHome here, not a Donjon.
+        if (homeleader2 != null)
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
+
+    }
+}

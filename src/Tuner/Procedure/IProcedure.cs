@@ -1,0 +1,24 @@
+namespace Tuner.Procedure
+{
+    /// <summary>
+    /// One scene step; onEnter and onExit bracket its life and param is what it was entered with.
+    /// </summary>
+    public interface IProcedure
+    {
+        void onEnter(object param);
+
+
+
+        void onExit();
+
+        void ReactiveExit();
+
+
+        ProcedureType GetProcedureType();
+
+        object GetParam();
+
+        bool IsLoading();
+
+    }
+}
