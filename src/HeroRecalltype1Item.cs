@@ -1,0 +1,3 @@
+public class HeroRecalltype1Item
+{
+}

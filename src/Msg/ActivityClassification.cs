@@ -1,0 +1,6 @@
+namespace Msg
+{
+    public class ActivityClassification
+    {
+    }
+}
