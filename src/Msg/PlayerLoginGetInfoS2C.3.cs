@@ -8,7 +8,7 @@ namespace Msg
     /// value seen.
     /// </summary>
     [global::System.Serializable]
-    public class PlayerLoginGetInfoS2C
+    public partial class PlayerLoginGetInfoS2C
     {
         /// <summary>
         /// Reads exactly `length` bytes from the stream's current position into `instance` and
