@@ -1,5 +1,7 @@
+using System.IO;
 using UnityEngine;
 using Tuner.Data;
+using Tuner.NetWork;
 
 /// <summary>
 /// The class the engine starts. Its public fields are what the scene sets: what to enter, the
@@ -8,6 +10,8 @@ using Tuner.Data;
 public class GameMain : MonoBehaviour
 {
     public ELanguage m_language = ELanguage.enZh_cn;
+    // The saved login reply that stands in for the game server's.
+    public string m_loginReply = string.Empty;
 
     void Start()
     {
@@ -17,6 +21,16 @@ public class GameMain : MonoBehaviour
         {
             TextAsset table = asset as TextAsset;
             TDRoot.AddTable(table.name, table.bytes);
+        }
+        ServerCallbackDataMgr.Init();
+        if (m_loginReply.Length > 0)
+        {
+            Msg.PlayerLoginGetInfoS2C reply = new Msg.PlayerLoginGetInfoS2C();
+            using (FileStream stream = File.OpenRead(m_loginReply))
+            {
+                Msg.PlayerLoginGetInfoS2C.Deserialize(stream, reply);
+            }
+            SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo = reply.LeagueInfo;
         }
     }
 }

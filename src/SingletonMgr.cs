@@ -6,9 +6,15 @@ using Tuner.Event;
 public class SingletonMgr
 {
     private static EventMgr s_eventMgr = new EventMgr();
+    private static DataPool s_dataPool = new DataPool();
 
     public static EventMgr GetEventMgr()
     {
         return s_eventMgr;
+    }
+
+    public static DataPool GetDataPool()
+    {
+        return s_dataPool;
     }
 }

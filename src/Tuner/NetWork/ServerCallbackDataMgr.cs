@@ -1,13 +1,4 @@
-using Tuner.Model;
-using Tuner.Core;
-using Tuner.Core.Data;
-using Tuner.Util;
-using LastBattle.Da;
 using Tuner.Event;
-using Tuner.Common;
-using Tuner.UI;
-using Tuner.Net;
-using Tuner.Core.Config;
 
 namespace Tuner.NetWork
 {
