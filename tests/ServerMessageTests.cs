@@ -22,7 +22,7 @@ public class ServerMessageTests
     {
         ServerCallbackDataMgr.Init();
         List<int> ids = new List<int>();
-        for (int id = 9000; id < 11000; id++)
+        for (int id = 0; id < 100000; id++)
         {
             ids.Add(id);
         }
