@@ -1,5 +1,6 @@
 using UnityEngine;
 using Tuner.Data;
+using Tuner.Procedure;
 
 /// <summary>
 /// The class the engine starts. Its public fields are what the scene sets: what to enter, the
@@ -8,6 +9,11 @@ using Tuner.Data;
 public class GameMain : MonoBehaviour
 {
     public ELanguage m_language = ELanguage.enZh_cn;
+    // What to enter, and for a battle, its level (a Levelmap id).
+    public ProcedureType m_procedure = ProcedureType.None;
+    public int m_levelId;
+
+    private IProcedure m_curProcedure;
 
     void Start()
     {
@@ -18,5 +24,37 @@ public class GameMain : MonoBehaviour
             TextAsset table = asset as TextAsset;
             TDRoot.AddTable(table.name, table.bytes);
         }
+        if (m_procedure == ProcedureType.Battle)
+        {
+            m_curProcedure = new BattleProcedure();
+            m_curProcedure.onEnter(MakeLevelIntoParam());
+        }
+    }
+
+    void Update()
+    {
+        if (m_curProcedure != null)
+        {
+            m_curProcedure.onUpdate();
+        }
+    }
+
+    public IProcedure GetCurProcedure()
+    {
+        return m_curProcedure;
+    }
+
+    // A level started here brings no army from the server: the player's side is only its big
+    // home (on a defence map, its donjon of level 1) where Side1's home stands on the battle maps.
+    private IntoBattleParam MakeLevelIntoParam()
+    {
+        IntoBattleParam param = new IntoBattleParam();
+        param.m_levelId = m_levelId;
+        BattleUnitInfo home = new BattleUnitInfo();
+        home.m_isBigHome = true;
+        home.m_initPos = SingletonMgr.GetAstarBattleHelper().m_side1BigHomePos;
+        param.m_player1SideBattleInfo.m_teamList.Add(home);
+        param.m_player1SideBattleInfo.m_donjonLevel = 1;
+        return param;
     }
 }

@@ -1,3 +1,4 @@
+using UnityEngine;
 using Tuner.Event;
 
 /// <summary>
@@ -6,9 +7,26 @@ using Tuner.Event;
 public class SingletonMgr
 {
     private static EventMgr s_eventMgr = new EventMgr();
+    private static AstarBattleHelper s_astarBattleHelper = new AstarBattleHelper();
+    private static TimerHelper s_timerHelper;
 
     public static EventMgr GetEventMgr()
     {
         return s_eventMgr;
+    }
+
+    public static AstarBattleHelper GetAstarBattleHelper()
+    {
+        return s_astarBattleHelper;
+    }
+
+    // The timer lives on its own GameObject so that the engine ticks it every frame.
+    public static TimerHelper GetTimerHelper()
+    {
+        if (s_timerHelper == null)
+        {
+            s_timerHelper = new GameObject("TimerHelper").AddComponent<TimerHelper>();
+        }
+        return s_timerHelper;
     }
 }

@@ -7,6 +7,9 @@ namespace Tuner.Procedure
     {
         void onEnter(object param);
 
+        // Once a frame while it is the current procedure.
+        void onUpdate();
+
 
 
         void onExit();
