@@ -3,12 +3,13 @@ using UnityEngine;
 using TDStruct;
 
 /// <summary>
-/// A building in the battle: its type, side, place and hp, and the GameObject that stands for it
-/// in the scene.
+/// A building in the battle: its type, side, place, hp (from its unit info; a common building
+/// has none) and whether it is destroyed, and the GameObject that stands for it in the scene.
 /// </summary>
 public class BattleBuildingBase
 {
     public int m_hp;
+    public bool m_isDeath;
     private BattleUnitInfo m_info;
     private battle_building m_buildingInfo;
     private int m_modelId;
@@ -42,8 +43,7 @@ public class BattleBuildingBase
 
     public bool IsDeath()
     {
-        // A common building (from battle_building, with no unit info) has no hp and stays.
-        return m_info != null && m_hp <= 0;
+        return m_isDeath;
     }
 
     public GameObject GetGameObject()
