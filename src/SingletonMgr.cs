@@ -1,3 +1,4 @@
+using UnityEngine;
 using Tuner.Event;
 
 /// <summary>
@@ -7,6 +8,8 @@ public class SingletonMgr
 {
     private static EventMgr s_eventMgr = new EventMgr();
     private static DataPool s_dataPool = new DataPool();
+    private static AstarBattleHelper s_astarBattleHelper = new AstarBattleHelper();
+    private static TimerHelper s_timerHelper;
 
     public static EventMgr GetEventMgr()
     {
@@ -16,5 +19,20 @@ public class SingletonMgr
     public static DataPool GetDataPool()
     {
         return s_dataPool;
+    }
+
+    public static AstarBattleHelper GetAstarBattleHelper()
+    {
+        return s_astarBattleHelper;
+    }
+
+    // The timer lives on its own GameObject so that the engine ticks it every frame.
+    public static TimerHelper GetTimerHelper()
+    {
+        if (s_timerHelper == null)
+        {
+            s_timerHelper = new GameObject("TimerHelper").AddComponent<TimerHelper>();
+        }
+        return s_timerHelper;
     }
 }
