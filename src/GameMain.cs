@@ -2,6 +2,7 @@ using System.IO;
 using UnityEngine;
 using Tuner.Data;
 using Tuner.NetWork;
+using Tuner.Procedure;
 
 /// <summary>
 /// The class the engine starts. Its public fields are what the scene sets: what to enter, the
@@ -12,6 +13,8 @@ public class GameMain : MonoBehaviour
     public ELanguage m_language = ELanguage.enZh_cn;
     // The saved login reply that stands in for the game server's.
     public string m_loginReply = string.Empty;
+    public ProcedureType m_procedure = ProcedureType.None;
+    IProcedure m_curProcedure;
 
     void Start()
     {
@@ -31,6 +34,11 @@ public class GameMain : MonoBehaviour
                 Msg.PlayerLoginGetInfoS2C.Deserialize(stream, reply);
             }
             SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo = reply.LeagueInfo;
+        }
+        if (m_procedure == ProcedureType.LeaguePve)
+        {
+            m_curProcedure = new LeaguePveProcedure();
+            m_curProcedure.onEnter(SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo);
         }
     }
 }

@@ -167,8 +167,8 @@ class LeaguePveCity : MonoBehaviour {
             TDStruct.LeagueCrusade curPveData = TDRoot.getTable("LeagueCrusade").GetStruct<TDStruct.LeagueCrusade>(curPveId);
 
             // Attackable when its column is reached or no boss is current, as long as this exact
-            // stronghold is not occupied.
-            if ( curLeagueCrusade.ColNum <= curPveData.ColNum || curPveId==0) {
+            // stronghold is not occupied. No boss is tested first: there is no row for id 0.
+            if ( curPveId==0 || curLeagueCrusade.ColNum <= curPveData.ColNum) {
                 //占领中的这个城池
                 if (SingletonMgr.GetDataPool().m_leagueDataMgr.HasOccupyLeaguePve(curLeagueCrusade.ID)) {
                     return false;
@@ -185,7 +185,7 @@ class LeaguePveCity : MonoBehaviour {
         if (curLeagueCrusade.Type == 4) {
             int curPveId = SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo.LeagueWarInfo.CurBoss.BossPveId;
             TDStruct.LeagueCrusade curPveData = TDRoot.getTable("LeagueCrusade").GetStruct<TDStruct.LeagueCrusade>(curPveId);
-            if (curLeagueCrusade.ColNum <= curPveData.ColNum || curPveId == 0) {
+            if (curPveId == 0 || curLeagueCrusade.ColNum <= curPveData.ColNum) {
                 //占领中的这个城池
                 if (SingletonMgr.GetDataPool().m_leagueDataMgr.HasOccupyLeaguePveBuff()) {
                     return false;

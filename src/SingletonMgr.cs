@@ -7,6 +7,7 @@ public class SingletonMgr
 {
     private static EventMgr s_eventMgr = new EventMgr();
     private static DataPool s_dataPool = new DataPool();
+    private static PopMgr s_popMgr = new PopMgr();
 
     public static EventMgr GetEventMgr()
     {
@@ -16,5 +17,10 @@ public class SingletonMgr
     public static DataPool GetDataPool()
     {
         return s_dataPool;
+    }
+
+    public static PopMgr GetPop()
+    {
+        return s_popMgr;
     }
 }

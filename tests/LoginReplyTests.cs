@@ -31,6 +31,7 @@ public class LoginReplyTests
                     BossPoint = 99,
                     State = 1,
                     PlayerLeagueWar = new PlayerLeagueWar { MeGetedBossRewardPveId = new List<int> { 3 } },
+                    OccupyPveIds = new List<int> { 31 },
                 },
             },
         };
@@ -85,6 +86,7 @@ public class LoginReplyTests
             Assert.Equal(99, war.BossPoint);
             Assert.Equal(1, war.State);
             Assert.Equal(new[] { 3 }, war.PlayerLeagueWar.MeGetedBossRewardPveId);
+            Assert.Equal(new[] { 31 }, war.OccupyPveIds);
         }
     }
 

@@ -1,7 +1,10 @@
 using System.Collections.Generic;
 using System.Reflection;
+using Tuner.Data;
 using Tuner.Event;
 using Tuner.NetWork;
+using Tuner.Procedure;
+using UnityEngine;
 using Xunit;
 
 public class ServerMessageTests
@@ -43,9 +46,13 @@ public class ServerMessageTests
     public void LeagueInfoIsReplacedSharedHandlersAndUnknownIds()
     {
         ServerCallbackDataMgr.Init();
-        Msg.LeagueInfo info = new Msg.LeagueInfo();
+        Msg.LeagueInfo info = new Msg.LeagueInfo { LeagueWarInfo = new Msg.LeagueWarInfo { AtkedBosseIds = new List<int> { 21 } } };
+        TDStruct.LeagueCrusade boss = new TDStruct.LeagueCrusade { ID = 21, Type = 2 };
         SingletonMgr.GetEventMgr().DispatchGlobalEvent(10187, info);
         Assert.Same(info, SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo);
+        Assert.True(LeaguePveCity.IsSelfCity(boss));
+        SingletonMgr.GetEventMgr().DispatchGlobalEvent(10187, new Msg.LeagueInfo());
+        Assert.False(LeaguePveCity.IsSelfCity(boss));
 
         FieldInfo field = typeof(EventMgr).GetField("m_globalCallBacks", BindingFlags.Instance | BindingFlags.NonPublic);
         Dictionary<int, EventCallBack> handlers = (Dictionary<int, EventCallBack>)field.GetValue(SingletonMgr.GetEventMgr());
@@ -53,5 +60,25 @@ public class ServerMessageTests
 
         SingletonMgr.GetEventMgr().DispatchGlobalEvent(12345, info);
         Assert.Null(SingletonMgr.GetDataPool().GetServerData(12345));
+    }
+    [Fact]
+    public void BossOpenedMessageRedrawsTheHeadBar()
+    {
+        ServerCallbackDataMgr.Init();
+        TDRoot.AddTable("LeagueCrusade", System.Text.Encoding.UTF8.GetBytes(
+            "T_INT\tT_INT\tT_INT\tT_INT\tT_STRING\tT_STRING\tT_STRING\tT_STRING\tT_STRING\tT_STRING\tT_STRING\tT_STRING\tT_STRING\n" +
+            "21\t2\t1\t0\tboss\t\t\t\t\t\t\t\t\n"));
+        Msg.LeagueWarInfo war = new Msg.LeagueWarInfo { AtkedBosseIds = new List<int>(), CurBoss = new Msg.LeagueBoss(), State = 1 };
+        SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo = new Msg.LeagueInfo { LeagueWarInfo = war };
+        LeaguePveProcedure map = new LeaguePveProcedure();
+        map.onEnter(SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo);
+        EngineLoop.RunFrame(0f);
+        Assert.Equal("MapInfo_Bg01", LeaguePveMapTests.Part<UISprite>(21, "tiaofu").spriteName);
+
+        Msg.LeagueWarInfo opened = new Msg.LeagueWarInfo { AtkedBosseIds = new List<int> { 21 }, CurBoss = new Msg.LeagueBoss(), State = 1 };
+        SingletonMgr.GetEventMgr().DispatchGlobalEvent(10204, opened);
+        Assert.Equal("MapInfo_Bg02", LeaguePveMapTests.Part<UISprite>(21, "tiaofu").spriteName);
+        map.onExit();
+        EngineLoop.RunFrame(0f);
     }
 }

@@ -5,8 +5,8 @@ using SilentOrbit.ProtocolBuffers;
 namespace Msg
 {
     /// <summary>
-    /// The league's PvE war: bosses already beaten, the current boss, boss points, the war state
-    /// and the player's own part. Other fields are skipped.
+    /// The league's PvE war: bosses already beaten, the current boss, boss points, the war state,
+    /// the player's own part and the strongholds the league holds. Other fields are skipped.
     /// </summary>
     public class LeagueWarInfo
     {
@@ -15,6 +15,7 @@ namespace Msg
         public int BossPoint;
         public int State;
         public Msg.PlayerLeagueWar PlayerLeagueWar;
+        public List<int> OccupyPveIds;
 
         public static LeagueWarInfo DeserializeLengthDelimited(Stream stream)
         {
@@ -25,6 +26,8 @@ namespace Msg
         {
             if (instance.AtkedBosseIds == null)
                 instance.AtkedBosseIds = new List<int>();
+            if (instance.OccupyPveIds == null)
+                instance.OccupyPveIds = new List<int>();
             long limit = ProtocolParser.ReadUInt32(stream);
             limit += stream.Position;
             while (stream.Position < limit)
@@ -55,6 +58,10 @@ namespace Msg
                             instance.PlayerLeagueWar = Msg.PlayerLeagueWar.DeserializeLengthDelimited(stream);
                         else
                             Msg.PlayerLeagueWar.DeserializeLengthDelimited(stream, instance.PlayerLeagueWar);
+                        continue;
+                    // Field 6, varint, one held stronghold id per key.
+                    case 48:
+                        instance.OccupyPveIds.Add((int)ProtocolParser.ReadUInt64(stream));
                         continue;
                 }
                 ProtocolParser.SkipKey(stream, ProtocolParser.ReadKey((byte)keyByte, stream));
@@ -98,6 +105,14 @@ namespace Msg
                     var MessageSize = (uint)msPlayerLeagueWar.Length;
                     ProtocolParser.WriteUInt32(stream, MessageSize);
                     stream.Write(msPlayerLeagueWar.GetBuffer(), 0, (int)MessageSize);
+                }
+            }
+            if (instance.OccupyPveIds != null)
+            {
+                foreach (var instanceOccupyPveIds in instance.OccupyPveIds)
+                {
+                    stream.WriteByte(48);
+                    ProtocolParser.WriteUInt64(stream, (ulong)instanceOccupyPveIds);
                 }
             }
         }

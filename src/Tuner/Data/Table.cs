@@ -95,5 +95,18 @@ namespace Tuner.Data
             }
             return (T)st;
         }
+
+        /// <summary>
+        /// Every row made into T, in the table's order.
+        /// </summary>
+        public List<T> GetAllStruct<T>() where T : ITDStruct, new()
+        {
+            List<T> all = new List<T>();
+            foreach (Row row in m_rows)
+            {
+                all.Add(GetStruct<T>(row.GetField(0).GetInt()));
+            }
+            return all;
+        }
     }
 }
