@@ -43,6 +43,11 @@ public class GameMain : MonoBehaviour
             m_curProcedure = new BattleProcedure();
             m_curProcedure.onEnter(MakeLevelIntoParam());
         }
+        if (m_procedure == ProcedureType.LeaguePve)
+        {
+            m_curProcedure = new LeaguePveProcedure();
+            m_curProcedure.onEnter(SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo);
+        }
     }
 
     void Update()

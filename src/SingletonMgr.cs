@@ -10,6 +10,7 @@ public class SingletonMgr
     private static DataPool s_dataPool = new DataPool();
     private static AstarBattleHelper s_astarBattleHelper = new AstarBattleHelper();
     private static TimerHelper s_timerHelper;
+    private static PopMgr s_popMgr = new PopMgr();
 
     public static EventMgr GetEventMgr()
     {
@@ -34,5 +35,10 @@ public class SingletonMgr
             s_timerHelper = new GameObject("TimerHelper").AddComponent<TimerHelper>();
         }
         return s_timerHelper;
+    }
+
+    public static PopMgr GetPop()
+    {
+        return s_popMgr;
     }
 }
