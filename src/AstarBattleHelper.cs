@@ -10,6 +10,8 @@ public class AstarBattleHelper
     public Vector3 m_pvpMiddleGatePos = new Vector3(40f, 0f, 80f);
     public Vector3 m_pvpRightGatePos = new Vector3(55f, 0f, 80f);
     public Vector3 m_side1BigHomePos = new Vector3(40f, 0f, 10f);
+    // 竞技场和挑战的关卡（Levelmap 的行）：进战斗前由界面设好
+    public int m_arenaLevelMapId;
 
     // (x, y, z) -> (80 - x, y, 100 - z)
     public Vector3 GetMapReversePos(Vector3 pos)

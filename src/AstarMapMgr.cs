@@ -22,6 +22,24 @@ public class AstarMapMgr
         m_cells = new bool[xSize, zSize];
     }
 
+    // 建筑占 w x h 格，pos 在中间：格子都在地图里且都没被碰撞挡住才放得下
+    public bool TestBuildingCells(Vector3 pos, int w, int h)
+    {
+        int x0 = (int)System.Math.Floor(pos.x) - w / 2;
+        int z0 = (int)System.Math.Floor(pos.z) - h / 2;
+        for (int x = x0; x < x0 + w; x++)
+        {
+            for (int z = z0; z < z0 + h; z++)
+            {
+                if (x < 0 || z < 0 || x >= m_xSize || z >= m_zSize || m_cells[x, z])
+                {
+                    return false;
+                }
+            }
+        }
+        return true;
+    }
+
     // reverse: the map is turned round (x, z) -> (Xsize - x, Zsize - z), and the cells with it
     public void AsyncLoadCollisionFile(string path, bool reverse)
     {

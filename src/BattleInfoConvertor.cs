@@ -28,4 +28,13 @@ public class BattleInfoConvertor
         info.m_hp = bt.SmallGateHp;
         return info;
     }
+
+    // 鲜花争夺的粮仓
+    public static BattleUnitInfo GetBarnInfo(mapmodeldata md, int unitId)
+    {
+        BattleUnitInfo info = new BattleUnitInfo();
+        info.m_unitId = unitId;
+        info.m_hp = md.Hp;
+        return info;
+    }
 }

@@ -17,21 +17,39 @@ public class BattleProcedure : IProcedure
         m_param = param as IntoBattleParam;
         // A level's LevelMapType is its map, the LevelmapData row: the pvp initors read that row
         // by LevelMapType (the pumpkin map 18 is AllSaintsDay).
-        Levelmap level = TDRoot.getTable("Levelmap").GetStruct<Levelmap>(m_param.m_levelId);
-        LevelMapType levelMapType = (LevelMapType)level.MapId;
-        LevelMapInitorBase mapInitor = CreateMapInitor(levelMapType);
+        // A flower conquer level is an Arraywar row, every other level a Levelmap row.
+        LevelMapType levelMapType;
+        if (m_param.m_battleType == EBattleType.FlowerConquer)
+        {
+            levelMapType = (LevelMapType)TDRoot.getTable("Arraywar").GetStruct<Arraywar>(m_param.m_levelId).MapId;
+        }
+        else
+        {
+            Levelmap level = TDRoot.getTable("Levelmap").GetStruct<Levelmap>(m_param.m_levelId);
+            levelMapType = (LevelMapType)level.MapId;
+        }
+        LevelMapInitorBase mapInitor = CreateMapInitor(m_param.m_battleType, levelMapType);
         if (mapInitor == null)
         {
-            Debug.LogError("no map initor for LevelMapType " + levelMapType);
+            Debug.LogError("no map initor for " + m_param.m_battleType + " LevelMapType " + levelMapType);
             return;
         }
         m_battleModule = new ModuleAstarBattle();
         m_battleModule.Init(m_param, levelMapType, mapInitor);
     }
 
-    // 按地图类型选关卡初始化
-    private static LevelMapInitorBase CreateMapInitor(LevelMapType levelMapType)
+    // 地图类型里没有的战斗按种类选，其他的按地图类型选关卡初始化
+    private static LevelMapInitorBase CreateMapInitor(EBattleType battleType, LevelMapType levelMapType)
     {
+        switch (battleType)
+        {
+            case EBattleType.Arena:
+                return new ArenaLevelMapInitor();
+            case EBattleType.InfiniteCity:
+                return new InfiniteCityMapInitor();
+            case EBattleType.FlowerConquer:
+                return new FlowerConquerLevelMapInitor();
+        }
         switch (levelMapType)
         {
             case LevelMapType.CommonBattle:
@@ -41,6 +59,16 @@ public class BattleProcedure : IProcedure
                 return new PveLevelMapInitAttackCity();
             case LevelMapType.DefenseCity:
                 return new PveLevelMapInitDefenceCity();
+            case LevelMapType.AreaPvp:
+                return new PvpLevelMapInitor();
+            case LevelMapType.Guozhan:          // 国战：家族对战
+                return new FamilyWarLevelMapInitor();
+            case LevelMapType.GlobalWar:
+                return new GlobalWarMapInitor();
+            case LevelMapType.Challenge:
+                return new ChallengeLevelMapInitor();
+            case LevelMapType.CrossServer:      // 跨服：新 pvp
+                return new NetPvpLevelMapInitor();
             default:
                 return null;
         }

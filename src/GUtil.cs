@@ -20,6 +20,21 @@ public class GUtil
         return list;
     }
 
+    // "3,5001" -> [3, 5001]；空的项跳过，所以空串是空表
+    public static List<int> ConvertStrToIntList(string str)
+    {
+        List<int> list = new List<int>();
+        string[] items = str.Split(',');
+        for (int i = 0; i < items.Length; i++)
+        {
+            if (items[i].Length != 0)
+            {
+                list.Add(int.Parse(items[i]));
+            }
+        }
+        return list;
+    }
+
     // 地图的烘焙数据：实例化到场景里，由它把数据交给渲染
     public static void LoadSceneDataCallBack(string url, object value, E_Resource_ErrorCode result, string message, object param)
     {

@@ -16,6 +16,9 @@ public class GameMain : MonoBehaviour
     // What to enter, and for a battle, its level (a Levelmap id).
     public ProcedureType m_procedure = ProcedureType.None;
     public int m_levelId;
+    // The kind of battle: Arena, InfiniteCity and FlowerConquer (whose m_levelId is an Arraywar
+    // row) are not map types, the other modes come with the level's map type.
+    public EBattleType m_battleType = EBattleType.Level;
 
     private IProcedure m_curProcedure;
 
@@ -69,6 +72,33 @@ public class GameMain : MonoBehaviour
         home.m_initPos = SingletonMgr.GetAstarBattleHelper().m_side1BigHomePos;
         param.m_player1SideBattleInfo.m_teamList.Add(home);
         param.m_player1SideBattleInfo.m_donjonLevel = 1;
+        MakePvpIntoParam(param);
         return param;
+    }
+
+    // Neither is there an opponent from the server for the pvp-like modes (the pve maps read only
+    // Side1's big home): the player also brings a cannon beside its home, and Side2 is Side1 turned
+    // round, its home and cannon at the mirrored positions. The arena and challenge panels name
+    // their level through the battle helper; a global war is fought against fansuo level 1 on
+    // terrain 1.
+    private void MakePvpIntoParam(IntoBattleParam param)
+    {
+        AstarBattleHelper helper = SingletonMgr.GetAstarBattleHelper();
+        param.m_battleType = m_battleType;
+        helper.m_arenaLevelMapId = m_levelId;
+        param.m_globalWarEnemyFansuo = 1;
+        param.m_globalWarBattleTerrian = 1;
+        BattleUnitInfo cannon = new BattleUnitInfo();
+        cannon.m_isCannon = true;
+        cannon.m_initPos = helper.m_side1BigHomePos + new Vector3(10f, 0f, 0f);
+        param.m_player1SideBattleInfo.m_teamList.Add(cannon);
+        foreach (BattleUnitInfo unit in param.m_player1SideBattleInfo.m_teamList.FindAll(u => u.m_isBigHome || u.m_isCannon))
+        {
+            BattleUnitInfo mirror = new BattleUnitInfo();
+            mirror.m_isBigHome = unit.m_isBigHome;
+            mirror.m_isCannon = unit.m_isCannon;
+            mirror.m_initPos = helper.GetMapReversePos(unit.m_initPos);
+            param.m_player2SideBattleInfo.m_teamList.Add(mirror);
+        }
     }
 }

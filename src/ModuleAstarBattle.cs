@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 /// <summary>
 /// One battle. Init hands the battle to its map initor, which sizes the grid and asks for the
 /// map, its scene data and its collision file; once both the collision file and the map have
@@ -12,6 +14,10 @@ public class ModuleAstarBattle
     private AstarMapMgr m_astarMapMgr = new AstarMapMgr();
     private AstarPathFinder m_astarPathFinder = new AstarPathFinder();
     private LevelHelper m_levelHelper = new LevelHelper();
+    private AstarMapHelper m_mapHelper = new AstarMapHelper();
+    private BattleLevelControl m_battleLevelControl = new BattleLevelControl();
+    // 鲜花争夺放下的粮仓的 unit id
+    private List<int> m_FCBuildingList = new List<int>();
     private CallbackCheckObj m_callbackCheckObj = new CallbackCheckObj();
     private bool m_isCollisionFileLoaded;
     private bool m_isSceneLoaded;
@@ -22,6 +28,7 @@ public class ModuleAstarBattle
         m_intoParam = param;
         m_logic.Init(levelMapType);
         m_levelHelper.Init(this);
+        m_mapHelper.Init(this);
         m_mapInitor = mapInitor;
         m_mapInitor.Init(this);
     }
@@ -31,7 +38,16 @@ public class ModuleAstarBattle
         if (!m_isBuildUnitInit && m_isCollisionFileLoaded && m_isSceneLoaded)
         {
             m_isBuildUnitInit = true;
-            m_mapInitor.InitBuildUnit();
+            // 鲜花争夺用带粮仓列表的重载
+            FlowerConquerLevelMapInitor fcInitor = m_mapInitor as FlowerConquerLevelMapInitor;
+            if (fcInitor != null)
+            {
+                fcInitor.InitBuildUnit(out m_FCBuildingList);
+            }
+            else
+            {
+                m_mapInitor.InitBuildUnit();
+            }
         }
     }
 
@@ -95,5 +111,20 @@ public class ModuleAstarBattle
     public CallbackCheckObj GetCallbackCheckObj()
     {
         return m_callbackCheckObj;
+    }
+
+    public AstarMapHelper GetMapHelper()
+    {
+        return m_mapHelper;
+    }
+
+    public BattleLevelControl GetBattleLevelControl()
+    {
+        return m_battleLevelControl;
+    }
+
+    public List<int> GetFCBuildingList()
+    {
+        return m_FCBuildingList;
     }
 }
