@@ -76,11 +76,11 @@ public class GameMain : MonoBehaviour
         return param;
     }
 
-    // Neither is there an opponent from the server for the pvp-like modes (the pve maps read only
-    // Side1's big home): the player also brings a cannon beside its home, and Side2 is Side1 turned
-    // round, its home and cannon at the mirrored positions. The arena and challenge panels name
-    // their level through the battle helper; a global war is fought against fansuo level 1 on
-    // terrain 1.
+    // The other modes: a battle started here has no opponent from the server either, so the
+    // player also brings a cannon beside its home and Side2 is Side1 turned round, its home and
+    // cannon at the mirrored positions (the pve maps read only Side1's big home). The arena and
+    // challenge panels name their level through the battle helper; a global war is fought
+    // against fansuo level 1 on terrain 1.
     private void MakePvpIntoParam(IntoBattleParam param)
     {
         AstarBattleHelper helper = SingletonMgr.GetAstarBattleHelper();
