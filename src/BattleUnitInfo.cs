@@ -11,4 +11,10 @@ public class BattleUnitInfo
     public bool m_isBigHome;
     public bool m_isCannon;
     public Vector3 m_initPos = Vector3.zero;
+    // 队伍：兵种、成员数、移动速度、每个成员每秒的攻击、每秒回血
+    public int m_armyType;
+    public int m_memberNum;
+    public float m_speed;
+    public int m_atk;
+    public float m_hpRecoverySpeed;
 }

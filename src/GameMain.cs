@@ -68,6 +68,20 @@ public class GameMain : MonoBehaviour
         home.m_isBigHome = true;
         home.m_initPos = SingletonMgr.GetAstarBattleHelper().m_side1BigHomePos;
         param.m_player1SideBattleInfo.m_teamList.Add(home);
+        // Nor its army: two teams of five stand 10 ahead of the home, 10 apart, with a plain foot
+        // team's numbers written here (no table of this fragment carries an army's numbers).
+        for (int i = 0; i < 2; i++)
+        {
+            BattleUnitInfo team = new BattleUnitInfo();
+            team.m_initPos = home.m_initPos + new Vector3(i * 10f - 5f, 0f, 10f);
+            team.m_armyType = 1;
+            team.m_memberNum = 5;
+            team.m_hp = 1000;
+            team.m_speed = 10f;
+            team.m_atk = 50;
+            team.m_hpRecoverySpeed = 2f;
+            param.m_player1SideBattleInfo.m_teamList.Add(team);
+        }
         param.m_player1SideBattleInfo.m_donjonLevel = 1;
         return param;
     }

@@ -13,6 +13,7 @@ public class ModuleAstarBattle
     private AstarPathFinder m_astarPathFinder = new AstarPathFinder();
     private LevelHelper m_levelHelper = new LevelHelper();
     private CallbackCheckObj m_callbackCheckObj = new CallbackCheckObj();
+    private BattleSoundMgr m_soundMgr = new BattleSoundMgr();
     private bool m_isCollisionFileLoaded;
     private bool m_isSceneLoaded;
     private bool m_isBuildUnitInit;
@@ -32,6 +33,12 @@ public class ModuleAstarBattle
         {
             m_isBuildUnitInit = true;
             m_mapInitor.InitBuildUnit();
+            m_unitMgr.InitTeams(this);
+        }
+        // 每帧跑每支队伍
+        foreach (AstarTeam team in m_unitMgr.GetTeamList())
+        {
+            team.Update(UnityEngine.Time.deltaTime);
         }
     }
 
@@ -90,6 +97,11 @@ public class ModuleAstarBattle
     public LevelHelper GetLevelHelper()
     {
         return m_levelHelper;
+    }
+
+    public BattleSoundMgr GetSoundMgr()
+    {
+        return m_soundMgr;
     }
 
     public CallbackCheckObj GetCallbackCheckObj()
