@@ -164,6 +164,8 @@ public class TeamStateTests
             Vector3[] before = team.GetMemberList().Select(m => m.GetPos()).ToArray();
 
             machine.ChangeState(UnitStateType.Move, MoveParam(TeamMoveType.ToPoint, 0, team.LogicPos));
+            machine.Update(0.1f);
+            Near(new Vector3(35, 0, 20), team.LogicPos);
             Frames(3);
             Near(new Vector3(35, 0, 20), team.LogicPos);
             Assert.Equal(before, team.GetMemberList().Select(m => m.GetPos()).ToArray());
