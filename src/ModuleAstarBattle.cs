@@ -19,6 +19,7 @@ public class ModuleAstarBattle
     // 鲜花争夺放下的粮仓的 unit id
     private List<int> m_FCBuildingList = new List<int>();
     private CallbackCheckObj m_callbackCheckObj = new CallbackCheckObj();
+    private BattleSoundMgr m_soundMgr = new BattleSoundMgr();
     private bool m_isCollisionFileLoaded;
     private bool m_isSceneLoaded;
     private bool m_isBuildUnitInit;
@@ -48,6 +49,12 @@ public class ModuleAstarBattle
             {
                 m_mapInitor.InitBuildUnit();
             }
+            m_unitMgr.InitTeams(this);
+        }
+        // 每帧跑每支队伍
+        foreach (AstarTeam team in m_unitMgr.GetTeamList())
+        {
+            team.Update(UnityEngine.Time.deltaTime);
         }
     }
 
@@ -106,6 +113,11 @@ public class ModuleAstarBattle
     public LevelHelper GetLevelHelper()
     {
         return m_levelHelper;
+    }
+
+    public BattleSoundMgr GetSoundMgr()
+    {
+        return m_soundMgr;
     }
 
     public CallbackCheckObj GetCallbackCheckObj()

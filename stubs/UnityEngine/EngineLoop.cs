@@ -64,6 +64,7 @@ namespace UnityEngine
                 {
                     Call(c, "OnDestroy");
                     c.gameObject.Components.Remove(c);
+                    c.m_destroyed = true;
                 }
             }
         }
@@ -77,8 +78,10 @@ namespace UnityEngine
             foreach (Component c in go.Components)
             {
                 Call(c, "OnDestroy");
+                c.m_destroyed = true;
             }
             s_objects.Remove(go);
+            go.m_destroyed = true;
         }
 
         // Calls a parameterless method by name, private ones included, as the engine calls messages.

@@ -10,6 +10,31 @@ namespace UnityEngine
 
         internal static readonly List<Object> s_pendingDestroy = new List<Object>();
 
+        // Set once Destroy has been carried out: like the engine, a destroyed object equals null.
+        internal bool m_destroyed;
+
+        public static bool operator ==(Object a, Object b)
+        {
+            bool aNull = ReferenceEquals(a, null) || a.m_destroyed;
+            bool bNull = ReferenceEquals(b, null) || b.m_destroyed;
+            return aNull || bNull ? aNull && bNull : ReferenceEquals(a, b);
+        }
+
+        public static bool operator !=(Object a, Object b)
+        {
+            return !(a == b);
+        }
+
+        public override bool Equals(object other)
+        {
+            return this == other as Object;
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+
         public static Object Instantiate(Object original)
         {
             GameObject go = original as GameObject;
