@@ -4,6 +4,7 @@ using System.Linq;
 using Tuner.Data;
 using UnityEngine;
 using Xunit;
+using static TestUtil;
 
 public class BattleModeTests
 {
@@ -75,27 +76,6 @@ public class BattleModeTests
         main.m_battleType = battleType;
         Frames();
         return ((BattleProcedure)main.GetCurProcedure()).GetBattleModule();
-    }
-
-    static string[] Buildings(ModuleAstarBattle battle)
-    {
-        return battle.GetUnitMgr().GetBuildingList().Select(b => b.BuildingType + " " + b.SideId + " " + b.LogicPos).ToArray();
-    }
-
-    static string Log(Action action)
-    {
-        TextWriter stdout = Console.Out;
-        StringWriter log = new StringWriter();
-        Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            Console.SetOut(stdout);
-        }
-        return log.ToString();
     }
 
     [Fact]

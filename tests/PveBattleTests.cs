@@ -5,6 +5,7 @@ using System.Linq;
 using Tuner.Data;
 using UnityEngine;
 using Xunit;
+using static TestUtil;
 
 public class PveBattleTests
 {
@@ -44,27 +45,6 @@ public class PveBattleTests
             EngineLoop.RunFrame(1f / 30f);
         }
         return ((BattleProcedure)main.GetCurProcedure()).GetBattleModule();
-    }
-
-    static string[] Buildings(ModuleAstarBattle battle)
-    {
-        return battle.GetUnitMgr().GetBuildingList().Select(b => b.BuildingType + " " + b.SideId + " " + b.LogicPos).ToArray();
-    }
-
-    static string Log(Action action)
-    {
-        TextWriter stdout = Console.Out;
-        StringWriter log = new StringWriter();
-        Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            Console.SetOut(stdout);
-        }
-        return log.ToString();
     }
 
     static GameObject Last(string name)

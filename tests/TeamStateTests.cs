@@ -5,6 +5,7 @@ using System.Linq;
 using Tuner.Data;
 using UnityEngine;
 using Xunit;
+using static TestUtil;
 
 // Teams of a battle started from GameMain: the player's two teams of five (speed 10, 1000 hp,
 // 50 atk, 2 hp/s) stand at (35, 0, 20) and (45, 0, 20), facing +z.
@@ -67,22 +68,6 @@ public class TeamStateTests
     static TeamStateMoveParam MoveParam(TeamMoveType type, int teamId, Vector3 pos)
     {
         return new TeamStateMoveParam { m_moveType = type, m_desTeamId = teamId, m_pos = pos };
-    }
-
-    static string Log(Action action)
-    {
-        TextWriter stdout = Console.Out;
-        StringWriter log = new StringWriter();
-        Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            Console.SetOut(stdout);
-        }
-        return log.ToString();
     }
 
     // Slots facing +z: centre, left, right, then the row behind.

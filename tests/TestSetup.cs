@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 // The engine's scene, the tables and the managers are static, as in the game: one test at a time.
@@ -34,5 +35,34 @@ public sealed class TempResources : IDisposable
     {
         UnityEngine.Resources.RootPath = null;
         Directory.Delete(Root, true);
+    }
+}
+
+/// <summary>
+/// What the battle and team tests read back.
+/// </summary>
+public static class TestUtil
+{
+    // What the action printed (Debug.Log and Debug.LogError write to the console).
+    public static string Log(Action action)
+    {
+        TextWriter stdout = Console.Out;
+        StringWriter log = new StringWriter();
+        Console.SetOut(log);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            Console.SetOut(stdout);
+        }
+        return log.ToString();
+    }
+
+    // Each placed building as "type side position".
+    public static string[] Buildings(ModuleAstarBattle battle)
+    {
+        return battle.GetUnitMgr().GetBuildingList().Select(b => b.BuildingType + " " + b.SideId + " " + b.LogicPos).ToArray();
     }
 }
