@@ -10,7 +10,6 @@ public class AstarUnitMgr
 {
     private List<BattleBuildingBase> m_buildingList = new List<BattleBuildingBase>();
     private List<AstarTeam> m_teamList = new List<AstarTeam>();
-    private List<Rune> m_runeList = new List<Rune>();
     private int m_maxUnitId;
 
     public List<BattleBuildingBase> GetBuildingList()
@@ -66,7 +65,6 @@ public class AstarUnitMgr
 
     public void AddRune(Rune r)
     {
-        m_runeList.Add(r);
         GameObject go = new GameObject("Rune");
         go.transform.position = r.m_pos;
     }

@@ -10,9 +10,6 @@ public class BattleBuildingBase
 {
     public int m_hp;
     public bool m_isDeath;
-    private BattleUnitInfo m_info;
-    private battle_building m_buildingInfo;
-    private int m_modelId;
     private GameObject m_go;
 
     public int UnitId { get; private set; }
@@ -26,9 +23,6 @@ public class BattleBuildingBase
         BuildingType = type;
         SideId = sideId;
         LogicPos = pos;
-        m_buildingInfo = buildingInfo;
-        m_info = info;
-        m_modelId = modelId;
         m_hp = info != null ? info.m_hp : 0;
         m_go = new GameObject(type + "_" + sideId);
         m_go.transform.position = pos;

@@ -11,19 +11,10 @@ namespace Msg
     {
         public static Formation DeserializeLengthDelimited(Stream stream)
         {
-            Formation instance = new Formation();
-            long limit = ProtocolParser.ReadUInt32(stream);
-            limit += stream.Position;
-            while (stream.Position < limit)
-            {
-                int keyByte = stream.ReadByte();
-                if (keyByte == -1)
-                    throw new EndOfStreamException();
-                ProtocolParser.SkipKey(stream, ProtocolParser.ReadKey((byte)keyByte, stream));
-            }
-            if (stream.Position != limit)
-                throw new System.InvalidOperationException("Read past max limit");
-            return instance;
+            // No field of it is read, so the message is passed over whole, as one length-delimited
+            // value.
+            ProtocolParser.SkipKey(stream, new Key(0, Wire.LengthDelimited));
+            return new Formation();
         }
 
         public static void Serialize(Stream stream, Formation instance)

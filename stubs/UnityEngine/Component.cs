@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's Component, Behaviour and MonoBehaviour.
+// Stand-in for the Unity engine's Component and MonoBehaviour.
 namespace UnityEngine
 {
     public class Component : Object
@@ -24,18 +24,9 @@ namespace UnityEngine
         }
     }
 
-    public class Behaviour : Component
-    {
-    }
-
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Component
     {
         internal bool m_started;
-
-        public void SendMessage(string methodName)
-        {
-            gameObject.SendMessage(methodName);
-        }
     }
 
     public class Collider : Component
@@ -50,7 +41,7 @@ namespace UnityEngine
     {
     }
 
-    public class Animator : Behaviour
+    public class Animator : Component
     {
         public RuntimeAnimatorController runtimeAnimatorController;
     }
