@@ -75,12 +75,12 @@ internal class TeamStateMove : TeamStateBase
         for (int i = startIndex; i < m_memberPosAndDirList.Count; ++i)
         {
             var memberPosAndDir = m_memberPosAndDirList[i];
-            // A null result ends OnEnter, so any later slots get no member.
+            // A null result ends the slot loop, so any later slots get no member.
             var nearestMember = GetNearestMember(memberPosAndDir.m_pos, ref memberList, m_teamMachine.GetTeam().m_isSpecialLeader);
             if (nearestMember == null)
             {
                 Debug.Log("nearestMember is null");
-                return;
+                break;
             }
 
             nearestMember.FormationPosId = memberPosAndDir.m_posIndex;

@@ -101,6 +101,7 @@ public class LoginReplyTests
             0xFD, 0x05, 1, 2, 3, 4,              // field 95, fixed32
             0x81, 0x05, 1, 2, 3, 4, 5, 6, 7, 8,  // field 80, fixed64
             90, 2, 7, 8,                         // field 11 packed: no reader takes it
+            0x9A, 0x02, 2, 7, 8,                 // field 35 packed: its reader takes varints only
         };
         withUnknown.AddRange(body);
         foreach (var read in Readers)

@@ -1399,13 +1399,13 @@ namespace Msg
                 }
                 break;
               default:
-                // Unlisted fields are skipped by their wire type, so fields this code does not
-                // know are passed over without breaking the rest of the parse.
-                ProtocolParser.SkipKey(stream, keyV2);
                 break;
             }
 
-            // Leaves the outer switch so the loop reads the next key.
+            // Unlisted fields, and listed ones with another wire type, are skipped by their wire
+            // type, so they are passed over without breaking the rest of the parse. Then leaves
+            // the outer switch so the loop reads the next key.
+            ProtocolParser.SkipKey(stream, keyV2);
             break;
         }
       }

@@ -1109,12 +1109,12 @@ namespace Msg
                             continue;
                         }
                         break;
-                    // Unknown fields are skipped according to their wire type, so entries this
-                    // client does not know do not stop the parse.
                     default:
-                        ProtocolParser.SkipKey(stream, key);
                         break;
                 }
+                // Unknown fields, and known ones with another wire type, are skipped according
+                // to their wire type, so entries this client does not know do not stop the parse.
+                ProtocolParser.SkipKey(stream, key);
             }
             // The loop exits as soon as Position reaches or passes the limit. A nested read that
             // ran past the end leaves Position above the limit; with limit 110 and a nested

@@ -1239,15 +1239,16 @@ namespace Msg
                                 }
                                 break;
                             default:
-                                // Unknown field numbers are skipped according to their wire type,
-                                // so a reply that carries newer fields still decodes. Numbers with
+                                // Unknown field numbers are skipped below, like a known field
+                                // whose wire type is not the one its reader expects. Numbers with
                                 // no case above, such as 44 to 47, 80, 81, 92, 95, 113 and 124 to
                                 // 126, always come here.
-                                SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                                 break;
                         }
-                        // Ends the outer switch, after which the while loop reads the next key.
-                        // Cases that read a value used continue and never reach this line.
+                        // Skips the value according to its wire type, so a reply that carries
+                        // newer fields or another encoding still decodes, then ends the outer
+                        // switch. Cases that read a value used continue and never reach this line.
+                        SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                         break;
                 }
             }
