@@ -1,29 +1,9 @@
-using System.IO;
-using SilentOrbit.ProtocolBuffers;
-
 namespace Msg
 {
     /// <summary>
-    /// Nested in the login reply. The client reads none of its fields: they are skipped, and it
-    /// writes an empty body.
+    /// Nested in the login reply; the client reads none of its fields.
     /// </summary>
-    public class FamilyWar
+    public class FamilyWar : SkippedMessage<FamilyWar>
     {
-        public static FamilyWar DeserializeLengthDelimited(Stream stream)
-        {
-            return DeserializeLengthDelimited(stream, new FamilyWar());
-        }
-
-        public static FamilyWar DeserializeLengthDelimited(Stream stream, FamilyWar instance)
-        {
-            // No field of it is read, so the message is passed over whole, as one length-delimited
-            // value.
-            ProtocolParser.SkipKey(stream, new Key(0, Wire.LengthDelimited));
-            return instance;
-        }
-
-        public static void Serialize(Stream stream, FamilyWar instance)
-        {
-        }
     }
 }

@@ -1,29 +1,9 @@
-using System.IO;
-using SilentOrbit.ProtocolBuffers;
-
 namespace Msg
 {
     /// <summary>
-    /// Nested in the login reply. The client reads none of its fields: they are skipped, and it
-    /// writes an empty body.
+    /// Nested in the login reply; the client reads none of its fields.
     /// </summary>
-    public class PlayerTournamentInfo
+    public class PlayerTournamentInfo : SkippedMessage<PlayerTournamentInfo>
     {
-        public static PlayerTournamentInfo DeserializeLengthDelimited(Stream stream)
-        {
-            return DeserializeLengthDelimited(stream, new PlayerTournamentInfo());
-        }
-
-        public static PlayerTournamentInfo DeserializeLengthDelimited(Stream stream, PlayerTournamentInfo instance)
-        {
-            // No field of it is read, so the message is passed over whole, as one length-delimited
-            // value.
-            ProtocolParser.SkipKey(stream, new Key(0, Wire.LengthDelimited));
-            return instance;
-        }
-
-        public static void Serialize(Stream stream, PlayerTournamentInfo instance)
-        {
-        }
     }
 }
