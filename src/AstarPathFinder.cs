@@ -1,14 +1,10 @@
 /// <summary>
-/// The A* search over the battle map's cells; a search looks at no more than searchNodeMax nodes.
+/// The A* search over the battle map's cells, given its node limit by the map initor. Teams walk
+/// straight to their point here, so nothing searches yet.
 /// </summary>
 public class AstarPathFinder
 {
-    private int m_searchNodeMax;
-    private ModuleAstarBattle m_battleModule;
-
     public void Init(int searchNodeMax, ModuleAstarBattle battleModule)
     {
-        m_searchNodeMax = searchNodeMax;
-        m_battleModule = battleModule;
     }
 }

@@ -66,8 +66,8 @@ public class GameMain : MonoBehaviour
         return m_curProcedure;
     }
 
-    // A level started here brings no army from the server: the player's side is only its big
-    // home (on a defence map, its donjon of level 1) where Side1's home stands on the battle maps.
+    // A level started here brings nothing from the server: the player's side gets its big home
+    // (on a defence map, its donjon of level 1) where Side1's home stands on the battle maps.
     private IntoBattleParam MakeLevelIntoParam()
     {
         IntoBattleParam param = new IntoBattleParam();
@@ -76,7 +76,7 @@ public class GameMain : MonoBehaviour
         home.m_isBigHome = true;
         home.m_initPos = SingletonMgr.GetAstarBattleHelper().m_side1BigHomePos;
         param.m_player1SideBattleInfo.m_teamList.Add(home);
-        // Nor its army: two teams of five stand 10 ahead of the home, 10 apart, with a plain foot
+        // Its army: two teams of five stand 10 ahead of the home, 10 apart, with a plain foot
         // team's numbers written here (no table of this fragment carries an army's numbers).
         for (int i = 0; i < 2; i++)
         {

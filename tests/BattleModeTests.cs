@@ -1,20 +1,11 @@
 using System;
-using System.IO;
 using System.Linq;
-using Tuner.Data;
 using UnityEngine;
 using Xunit;
 using static TestUtil;
 
 public class BattleModeTests
 {
-    // A table from rows whose cells are split by '|'; column types I int, F float, S string, L int list or a FIELD_TYPE.
-    static void Table(string name, string types, params string[] rows)
-    {
-        string head = string.Join("\t", types.Split(' ').Select(t => t.StartsWith("T_") ? t : t == "I" ? "T_INT" : t == "F" ? "T_FLOAT" : t == "S" ? "T_STRING" : "T_intArray"));
-        TDRoot.AddTable(name, System.Text.Encoding.UTF8.GetBytes(head + "\n" + string.Join("\n", rows).Replace('|', '\t')));
-    }
-
     // Every map is 80 x 100 but the challenge map 20 (40 x 50); the pvp map 13 has cells (10, 12) and (40, 94) blocked.
     static TempResources Data()
     {
@@ -48,14 +39,6 @@ public class BattleModeTests
         return param;
     }
 
-    static void Frames()
-    {
-        for (int i = 0; i < 5; i++)
-        {
-            EngineLoop.RunFrame(1f / 30f);
-        }
-    }
-
     static ModuleAstarBattle Run(LevelMapInitorBase initor, IntoBattleParam param, LevelMapType levelMapType = LevelMapType.AreaPvp)
     {
         ModuleAstarBattle battle = new ModuleAstarBattle();
@@ -66,16 +49,6 @@ public class BattleModeTests
             battle.Update();
         }
         return battle;
-    }
-
-    static ModuleAstarBattle Start(int levelId, EBattleType battleType)
-    {
-        GameMain main = new GameObject("GameMain").AddComponent<GameMain>();
-        main.m_procedure = ProcedureType.Battle;
-        main.m_levelId = levelId;
-        main.m_battleType = battleType;
-        Frames();
-        return ((BattleProcedure)main.GetCurProcedure()).GetBattleModule();
     }
 
     [Fact]

@@ -1,21 +1,11 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using Tuner.Data;
 using UnityEngine;
 using Xunit;
 using static TestUtil;
 
 public class PveBattleTests
 {
-    // A table from rows whose cells are split by '|'; column types I int, F float, S string, L int list or a FIELD_TYPE.
-    static void Table(string name, string types, params string[] rows)
-    {
-        string head = string.Join("\t", types.Split(' ').Select(t => t.StartsWith("T_") ? t : t == "I" ? "T_INT" : t == "F" ? "T_FLOAT" : t == "S" ? "T_STRING" : "T_intArray"));
-        TDRoot.AddTable(name, System.Text.Encoding.UTF8.GetBytes(head + "\n" + string.Join("\n", rows).Replace('|', '\t')));
-    }
-
     // Levelmap rows: ID|MapId|HomeXy|HomeAttribute|TowerArrow|TowerArrowAttribute|BuildingXY|BuildingID|Rune|RuneAttribute|RuneEffectId|DoorAttribute
     static TempResources Data(params string[] levels)
     {
@@ -33,18 +23,6 @@ public class PveBattleTests
         Table("buildTianshou", "I I I", "1|6000|3000", "2|9000|4000");
         Table("battle_building", "I I L T_floatArray T_stringArray S", "1|6||||granary", "2|0||||none");
         return res;
-    }
-
-    static ModuleAstarBattle Start(int levelId)
-    {
-        GameMain main = new GameObject("GameMain").AddComponent<GameMain>();
-        main.m_procedure = ProcedureType.Battle;
-        main.m_levelId = levelId;
-        for (int i = 0; i < 5; i++)
-        {
-            EngineLoop.RunFrame(1f / 30f);
-        }
-        return ((BattleProcedure)main.GetCurProcedure()).GetBattleModule();
     }
 
     static GameObject Last(string name)

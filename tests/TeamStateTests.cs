@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using Tuner.Data;
 using UnityEngine;
 using Xunit;
 using static TestUtil;
@@ -17,15 +14,10 @@ public class TeamStateTests
         TempResources res = new TempResources();
         res.Write("assets/3dScene/map.prefab", "map\n");
         res.Write("assets/3dScene/data.prefab", "data\n");
-        string[] tables = {
-            "Levelmap", "T_INT\tT_INT\tT_STRING\tT_STRING\tT_STRING\tT_STRING\tT_intArray\tT_intArray\tT_STRING\tT_INT\tT_INT\tT_INT\n201\t1\t1\t2001\t0\t0\t\t\t0\t0\t0\t0\n202\t1\t0\t0\t0\t0\t\t\t0\t0\t0\t0",
-            "LevelmapData", "T_INT\tT_INT\tT_INT\tT_INT\tT_STRING\tT_STRING\tT_INT\tT_STRING\n1\t80\t100\t100\tmap\tdata\t0\t",
-            "LevelmapXY", "T_INT\tT_FLOAT\tT_FLOAT\tT_FLOAT\n1\t35\t0\t80",
-            "monster", "T_INT\tT_INT\tT_INT\tT_INT\tT_INT\n2001\t3\t2\t0\t5000" };
-        for (int i = 0; i < tables.Length; i += 2)
-        {
-            TDRoot.AddTable(tables[i], System.Text.Encoding.UTF8.GetBytes(tables[i + 1]));
-        }
+        Table("Levelmap", "I I S S S S L L S I I I", "201|1|1|2001|0|0|||0|0|0|0", "202|1|0|0|0|0|||0|0|0|0");
+        Table("LevelmapData", "I I I I S S I S", "1|80|100|100|map|data|0|");
+        Table("LevelmapXY", "I F F F", "1|35|0|80");
+        Table("monster", "I I I I I", "2001|3|2|0|5000");
         return res;
     }
 
@@ -50,14 +42,6 @@ public class TeamStateTests
     {
         UnityEngine.Object.Destroy(EngineLoop.Objects.Last(go => go.name == "GameMain"));
         EngineLoop.RunFrame(1f / 30f);
-    }
-
-    static void Frames(int n)
-    {
-        for (int i = 0; i < n; i++)
-        {
-            EngineLoop.RunFrame(1f / 30f);
-        }
     }
 
     static void Near(Vector3 expected, Vector3 actual)

@@ -60,6 +60,32 @@ public static class TestUtil
         return log.ToString();
     }
 
+    // A table from rows whose cells are split by '|'; column types I int, F float, S string, L int list or a FIELD_TYPE.
+    public static void Table(string name, string types, params string[] rows)
+    {
+        string head = string.Join("\t", types.Split(' ').Select(t => t.StartsWith("T_") ? t : t == "I" ? "T_INT" : t == "F" ? "T_FLOAT" : t == "S" ? "T_STRING" : "T_intArray"));
+        Tuner.Data.TDRoot.AddTable(name, System.Text.Encoding.UTF8.GetBytes(head + "\n" + string.Join("\n", rows).Replace('|', '\t')));
+    }
+
+    public static void Frames(int n)
+    {
+        for (int i = 0; i < n; i++)
+        {
+            UnityEngine.EngineLoop.RunFrame(1f / 30f);
+        }
+    }
+
+    // A battle started from GameMain, as the host starts one, after five frames.
+    public static ModuleAstarBattle Start(int levelId, EBattleType battleType = EBattleType.Level)
+    {
+        GameMain main = new UnityEngine.GameObject("GameMain").AddComponent<GameMain>();
+        main.m_procedure = ProcedureType.Battle;
+        main.m_levelId = levelId;
+        main.m_battleType = battleType;
+        Frames(5);
+        return ((BattleProcedure)main.GetCurProcedure()).GetBattleModule();
+    }
+
     // Each placed building as "type side position".
     public static string[] Buildings(ModuleAstarBattle battle)
     {
