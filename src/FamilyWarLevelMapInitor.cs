@@ -61,7 +61,7 @@ internal class FamilyWarLevelMapInitor : LevelMapInitorBase
             Debug.LogError("pvp level init no main leader ");
         }
         if (homeleader1 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
 
         //add building  
         BattleUnitInfo homeleader2 = null;
@@ -74,7 +74,7 @@ internal class FamilyWarLevelMapInitor : LevelMapInitorBase
             }
         }
         if (homeleader2 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Donjon, null, (Vector3)homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Donjon, null, homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
 
         ProfilerWrap.EndSample("PvpLevelMapInitor InitUnit");
     }

@@ -66,7 +66,7 @@ internal class FlowerConquerLevelMapInitor : LevelMapInitorBase
         ProfilerWrap.BeginSample("PveLevelMapIntCommonBattle InitUnit2");
         if (homeleader1 != null)
         {
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1, 0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1, 0);
         }
 
         TDStruct.Arraywar arr = Tuner.Data.TDRoot.getTable("Arraywar").GetStruct<TDStruct.Arraywar>(m_levelId);
@@ -87,12 +87,12 @@ internal class FlowerConquerLevelMapInitor : LevelMapInitorBase
 
         // Unlike HomeXy, zeros are kept here and in the model list, so these two lists hold one
         // entry per comma-separated field.
-        string[] levelMapList = arr.HomeAttribute.Split(',');
+        string[] homeAttributeStr = arr.HomeAttribute.Split(',');
         List<int> homeAttributeIntList = new List<int>();
-        for (int i = 0; i < levelMapList.Length; i++)
+        for (int i = 0; i < homeAttributeStr.Length; i++)
         {
             int peer = 0;
-            int.TryParse(levelMapList[i], out peer);
+            int.TryParse(homeAttributeStr[i], out peer);
 
             homeAttributeIntList.Add(peer);
         }

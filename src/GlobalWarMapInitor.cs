@@ -53,7 +53,7 @@ public class GlobalWarMapInitor: LevelMapInitorBase
             }
         }
         if (homeleader1 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
 
         BattleUnitInfo homeleader2 = null;
         for (int i = 0; i < m_battleModule.GetIntoParam().m_player2SideBattleInfo.m_teamList.Count; i++)
@@ -65,7 +65,7 @@ public class GlobalWarMapInitor: LevelMapInitorBase
             }
         }
         if (homeleader2 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
 
         IntoBattleParam param = m_battleModule.GetIntoParam();
 
@@ -73,10 +73,10 @@ public class GlobalWarMapInitor: LevelMapInitorBase
         // many towers are placed and which monster they use.
         TDStruct.buildList buildData = ComplexDataMgr.GetBuildInfo(12, param.m_globalWarEnemyFansuo);
 
-        int buildingLevel = m_battleModule.GetIntoParam().m_globalWarBattleTerrian;
+        int terrainId = m_battleModule.GetIntoParam().m_globalWarBattleTerrian;
 
         // m_globalWarBattleTerrian selects the WorldBattleTerrain row that holds the tower spots.
-        TDStruct.WorldBattleTerrain worldTarrainData = Tuner.Data.TDRoot.getTable("WorldBattleTerrain").GetStruct<TDStruct.WorldBattleTerrain>(buildingLevel);
+        TDStruct.WorldBattleTerrain worldTarrainData = Tuner.Data.TDRoot.getTable("WorldBattleTerrain").GetStruct<TDStruct.WorldBattleTerrain>(terrainId);
 
         List<Vector3> towerPosList = new List<Vector3>();
 
@@ -91,18 +91,16 @@ public class GlobalWarMapInitor: LevelMapInitorBase
         // TowerNumber gives the count and then the monster id. For example, [3, 5001] places three
         // towers of monster 5001 on the first three spots. The count must be at most 4, and fewer
         // than two values means no towers.
-        List<int> co = GUtil.ConvertStrToIntList(buildData.TowerNumber);
-        if (co.Count >= 2)
+        List<int> towerNumber = GUtil.ConvertStrToIntList(buildData.TowerNumber);
+        if (towerNumber.Count >= 2)
         {
-            for (int i = 0; i < co[0]; i++)
+            for (int i = 0; i < towerNumber[0]; i++)
             {
-                TDStruct.monster monsterData = Tuner.Data.TDRoot.getTable("monster").GetStruct<TDStruct.monster>(co[1]);
+                TDStruct.monster monsterData = Tuner.Data.TDRoot.getTable("monster").GetStruct<TDStruct.monster>(towerNumber[1]);
                 Vector3 pos = towerPosList[i];
                 // Every tower shares the same monster data, faces -forward and belongs to side 2.
                 BattleUnitInfo monsterInfo = BattleInfoConvertor.ConvertMonsterDataToLeaderInfo(monsterData, 0);
-                {
-                    m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Tower, null, pos, -Vector3.forward, monsterInfo, SideIdType.Side2,0);
-                }
+                m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Tower, null, pos, -Vector3.forward, monsterInfo, SideIdType.Side2,0);
             }
         }
     }

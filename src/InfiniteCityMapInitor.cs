@@ -62,7 +62,7 @@ internal class InfiniteCityMapInitor : LevelMapInitorBase
             Debug.LogError("pvp level init no main leader ");
         }
         if (homeleader1 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
 
         //add building  
         BattleUnitInfo homeLeader2 = null;
@@ -77,6 +77,6 @@ internal class InfiniteCityMapInitor : LevelMapInitorBase
         }
         // Both sides get a BigHome here, each facing the direction the logic gives for its side.
         if (homeLeader2 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeLeader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeLeader2, SideIdType.Side2,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeLeader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeLeader2, SideIdType.Side2,0);
     }
 }

@@ -15,7 +15,6 @@ public class ModuleAstarBattle
     private AstarPathFinder m_astarPathFinder = new AstarPathFinder();
     private LevelHelper m_levelHelper = new LevelHelper();
     private AstarMapHelper m_mapHelper = new AstarMapHelper();
-    private BattleLevelControl m_battleLevelControl = new BattleLevelControl();
     // 鲜花争夺放下的粮仓的 unit id
     private List<int> m_FCBuildingList = new List<int>();
     private CallbackCheckObj m_callbackCheckObj = new CallbackCheckObj();
@@ -128,11 +127,6 @@ public class ModuleAstarBattle
     public AstarMapHelper GetMapHelper()
     {
         return m_mapHelper;
-    }
-
-    public BattleLevelControl GetBattleLevelControl()
-    {
-        return m_battleLevelControl;
     }
 
     public List<int> GetFCBuildingList()

@@ -64,7 +64,7 @@ internal class NetPvpLevelMapInitor : LevelMapInitorBase
             Debug.LogError("pvp level init no main leader ");
         }
         if (homeleader1 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
 
         //add building  
         BattleUnitInfo homeleader2 = null;
@@ -82,7 +82,7 @@ internal class NetPvpLevelMapInitor : LevelMapInitorBase
 
         // Both sides get a BigHome here, not a Donjon.
         if (homeleader2 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
 
     }
 }

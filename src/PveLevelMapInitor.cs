@@ -189,24 +189,24 @@ public class LevelHelper
                     // A Building-type monster is placed only if its MapAtkModel buildType is
                     // Catapult, Cannon, SnowBall or Firework. Any other buildType places nothing.
                     // Monsters of every other type become a Tower.
-                    if (m.Type == (int)BattleUnitType.Building/*3*/)
+                    if (m.Type == (int)BattleUnitType.Building)
                     {
                         MapAtkModel model = TDRoot.getTable("MapAtkModel").GetStruct<MapAtkModel>(m.Leaderid);
-                        if (model.buildType == (int)BattleBuildingType.Catapult/*7*/)
+                        if (model.buildType == (int)BattleBuildingType.Catapult)
                         {
                             // Towers and siege weapons take their side from the monster row,
                             // always facing -forward.
                             m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Catapult, null, towerXY, -Vector3.forward, tower, (SideIdType)m.SideId, 0);
                         }
-                        else if (model.buildType == (int)BattleBuildingType.Cannon/*8*/)
+                        else if (model.buildType == (int)BattleBuildingType.Cannon)
                         {
                             m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Cannon, null, towerXY, -Vector3.forward, tower, (SideIdType)m.SideId, 0);
                         }
-                        else if (model.buildType == (int)BattleBuildingType.SnowBall/*9*/)
+                        else if (model.buildType == (int)BattleBuildingType.SnowBall)
                         {
                             m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.SnowBall, null, towerXY, -Vector3.forward, tower, (SideIdType)m.SideId, 0);
                         }
-                        else if (model.buildType == (int)BattleBuildingType.Firework/*10*/)
+                        else if (model.buildType == (int)BattleBuildingType.Firework)
                         {
                             // A firework is not added through the unit manager here. A separate
                             // FireworkInitor GameObject carrying FireworkInit receives the model,
@@ -270,7 +270,7 @@ public class LevelHelper
                     monster m = TDRoot.getTable("monster").GetStruct<monster>(homeId);
                     BattleUnitInfo home = BattleInfoConvertor.ConvertMonsterDataToLeaderInfo(m, 0);
                     // This compares the LevelmapData row ID, not the level id.
-                    if (levelData.ID == 18) // 南瓜头地图不需要大本营属性
+                    if (levelData.ID == (int)LevelMapType.AllSaintsDay) // 南瓜头地图不需要大本营属性
                     {
                         // Homes placed here are always Side2 facing Side2's direction, whatever
                         // SideId the monster row holds.
@@ -342,8 +342,7 @@ public class LevelMapInitorBase
     {
         if (result == E_Resource_ErrorCode.Success)
         {
-            UnityEngine.Object effect = value as UnityEngine.Object;
-            UnityEngine.GameObject go = effect as UnityEngine.GameObject;
+            GameObject go = value as GameObject;
             m_mapGo = new GameObject("SceneRoot");
             // Ordering: the instance is parented under SceneRoot and zeroed, then LoadMapCallback
             // runs the scene hook and any subclass transform, and only then does
@@ -389,21 +388,21 @@ public class LevelMapInitorBase
         unactiveLayer.Add(LayerMask.NameToLayer("water"));
 
         // The child list is gathered once and reused by every pass below.
-        List<GameObject> transArray = GUtil.GetAllChildRecursiveNew(map.transform);
+        List<GameObject> childList = GUtil.GetAllChildRecursiveNew(map.transform);
         int layerInt = LayerMask.NameToLayer("Default");
-        for (int i = 0; i < transArray.Count; i++)
+        for (int i = 0; i < childList.Count; i++)
         {
-            GameObject trans = transArray[i];
-            if (!unactiveLayer.Contains(trans.layer))
+            GameObject child = childList[i];
+            if (!unactiveLayer.Contains(child.layer))
             {
-                trans.layer = layerInt;
+                child.layer = layerInt;
             }
         }
         //如果存在空的动画控制器，删去动画控制器
-        for (int i = 0; i < transArray.Count; i++)
+        for (int i = 0; i < childList.Count; i++)
         {
-            GameObject trans = transArray[i];
-            Animator anim = trans.GetComponent<Animator>();
+            GameObject child = childList[i];
+            Animator anim = child.GetComponent<Animator>();
             if (anim != null)
             {
                 if (anim.runtimeAnimatorController == null)
@@ -412,18 +411,18 @@ public class LevelMapInitorBase
                 }
             }
         }
-        for (int i = 0; i < transArray.Count; i++)
+        for (int i = 0; i < childList.Count; i++)
         {
-            GameObject trans = transArray[i];
+            GameObject child = childList[i];
             // Objects named "lightwater" are switched on and keep their Light. Every other Light
             // under the map is removed.
-            if (trans.name == "lightwater")
+            if (child.name == "lightwater")
             {
-                trans.SetActive(true);
+                child.SetActive(true);
             }
             else
             {
-                Light light = trans.GetComponent<Light>();
+                Light light = child.GetComponent<Light>();
                 if (light != null)
                 {
                     UnityEngine.Object.Destroy(light);
@@ -431,20 +430,20 @@ public class LevelMapInitorBase
             }
         }
         //删除T4M插件
-        for (int i = 0; i < transArray.Count; i++)
+        for (int i = 0; i < childList.Count; i++)
         {
-            GameObject trans = transArray[i];
-            T4MObjSC t4m = trans.GetComponent<T4MObjSC>();
+            GameObject child = childList[i];
+            T4MObjSC t4m = child.GetComponent<T4MObjSC>();
             if (t4m != null)
             {
                 UnityEngine.Object.Destroy(t4m);
             }
         }
         //删除不必要的Collider
-        for (int i = 0; i < transArray.Count; i++)
+        for (int i = 0; i < childList.Count; i++)
         {
-            GameObject trans = transArray[i];
-            Collider collider = trans.GetComponent<Collider>();
+            GameObject child = childList[i];
+            Collider collider = child.GetComponent<Collider>();
             if (collider != null)
             {
                 UnityEngine.Object.Destroy(collider);

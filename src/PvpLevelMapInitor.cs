@@ -73,13 +73,13 @@ internal class PvpLevelMapInitor :LevelMapInitorBase
             Debug.LogError("pvp level init no main leader ");
         }
         if (homeleader1 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, (Vector3)homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.BigHome, null, homeleader1.m_initPos, m_battleModule.GetLogic().GetSide1Dir(), homeleader1, SideIdType.Side1,0);
 
         if (cannonleader1 != null)
         {
             // Candidate spots are tried in the order returned. The cannon goes on the first spot
             // whose 5 by 5 cell block passes the test; if none pass, that side gets no cannon.
-            List<Vector3> cannonTestList = m_battleModule.GetMapHelper().GetTestCanBirthPos((Vector3)cannonleader1.m_initPos, SideIdType.Side1);
+            List<Vector3> cannonTestList = m_battleModule.GetMapHelper().GetTestCanBirthPos(cannonleader1.m_initPos, SideIdType.Side1);
             for (int i = 0; i < cannonTestList.Count; i++)
             {
                 if (m_battleModule.GetAstarMapMgr().TestBuildingCells(cannonTestList[i], 5, 5))
@@ -108,12 +108,11 @@ internal class PvpLevelMapInitor :LevelMapInitorBase
         }
         // Side 2's home is built as a Donjon, not a BigHome.
         if (homeleader2 != null)
-            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Donjon, null, (Vector3)homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
+            m_battleModule.GetUnitMgr().AddBuilding(BattleBuildingType.Donjon, null, homeleader2.m_initPos, m_battleModule.GetLogic().GetSide2Dir(), homeleader2, SideIdType.Side2,0);
 
         if (cannonleader2 != null)
         {
-            BattleLevelControl bc = m_battleModule.GetBattleLevelControl();
-            List<Vector3> cannonTestList = m_battleModule.GetMapHelper().GetTestCanBirthPos((Vector3)cannonleader2.m_initPos, SideIdType.Side2);
+            List<Vector3> cannonTestList = m_battleModule.GetMapHelper().GetTestCanBirthPos(cannonleader2.m_initPos, SideIdType.Side2);
             for (int i = 0; i < cannonTestList.Count; i++)
             {
                 if (m_battleModule.GetAstarMapMgr().TestBuildingCells(cannonTestList[i], 5, 5))
@@ -124,8 +123,6 @@ internal class PvpLevelMapInitor :LevelMapInitorBase
                 }
             }
         }
-
-        int banshoLevel = m_battleModule.GetIntoParam().m_player2SideBattleInfo.m_banShoLevel;
 
         ProfilerWrap.EndSample("PvpLevelMapInitor InitUnit");
     }

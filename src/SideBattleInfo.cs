@@ -7,6 +7,4 @@ public class SideBattleInfo
 {
     public List<BattleUnitInfo> m_teamList = new List<BattleUnitInfo>();
     public int m_donjonLevel;
-    // the pvp map initor reads side 2's, and nothing uses it yet
-    public int m_banShoLevel;
 }
