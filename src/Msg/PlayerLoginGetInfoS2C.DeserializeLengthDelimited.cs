@@ -202,10 +202,10 @@ namespace Msg
         // Keys for fields 1 to 15 fit in one byte as (field << 3) | wire type, so the outer switch
         // matches the raw byte before any varint decoding. A -1 means the stream ended before
         // limit, which throws instead of looping on a dead stream.
-        int key = stream.ReadByte();
-        if(key == -1)
+        int keyByte = stream.ReadByte();
+        if(keyByte == -1)
           throw new EndOfStreamException();
-        switch(key)
+        switch(keyByte)
         {
           // 10 is field 1 with wire type 2 (length-delimited). An object already present is merged
           // into; otherwise a new one is created.
@@ -286,11 +286,11 @@ namespace Msg
           // varint from this byte. Example: field 17 with wire type 2 is (17 << 3) | 2 = 138, sent
           // as 0x8A 0x01.
           default:
-            Key keyV2 = ProtocolParser.ReadKey((byte)key, stream);
+            Key key = ProtocolParser.ReadKey((byte)keyByte, stream);
             // This switch matches field numbers, not raw key bytes, so case 26 here is field 26
             // and unrelated to the outer case 26 (field 3). No case here is below 17, so any field
             // 1 to 15 that reaches this switch falls to the default and is skipped.
-            switch (keyV2.Field)
+            switch (key.Field)
             {
               // Zero is not a legal protobuf field number. It usually means the reader is at the
               // wrong offset, and everything read after it would be misaligned.
@@ -300,7 +300,7 @@ namespace Msg
               case 132:
                 // The value is read only when the wire type matches the one this field is handled
                 // with here. After a successful read, continue starts the next key.
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.TournamentFormation.Add(Msg.Formation.DeserializeLengthDelimited(stream));
@@ -309,7 +309,7 @@ namespace Msg
                 }
                 break;
               case 17:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.MallBuyInfo.Add(Msg.StoreGoods.DeserializeLengthDelimited(stream));
@@ -318,7 +318,7 @@ namespace Msg
                 }
                 break;
               case 18:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 // Field 18 is a single nested message, merged into an existing object when
@@ -332,7 +332,7 @@ namespace Msg
                 }
                 break;
               case 20:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.Mails.Add(Msg.Mail.DeserializeLengthDelimited(stream));
@@ -341,7 +341,7 @@ namespace Msg
                 }
                 break;
               case 21:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.SysMsgs.Add(Msg.SysMessage.DeserializeLengthDelimited(stream));
@@ -350,7 +350,7 @@ namespace Msg
                 }
                 break;
               case 22:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.Parts.Add(Msg.Part.DeserializeLengthDelimited(stream));
@@ -359,7 +359,7 @@ namespace Msg
                 }
                 break;
               case 23:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.Materials.Add(Msg.Material.DeserializeLengthDelimited(stream));
@@ -369,7 +369,7 @@ namespace Msg
                 break;
               // Field 26, not the outer key byte 26.
               case 26:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.ChallengeActivity.Add(Msg.ChallengeActivity.DeserializeLengthDelimited(stream));
@@ -378,7 +378,7 @@ namespace Msg
                 }
                 break;
               case 27:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.TournamentInfo == null)
@@ -390,7 +390,7 @@ namespace Msg
                 }
                 break;
               case 28:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.Classification.Add(Msg.ActivityClassification.DeserializeLengthDelimited(stream));
@@ -399,7 +399,7 @@ namespace Msg
                 }
                 break;
               case 29:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.Activity.Add(Msg.Activity.DeserializeLengthDelimited(stream));
@@ -408,7 +408,7 @@ namespace Msg
                 }
                 break;
               case 30:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.PlayerActivity == null)
@@ -420,7 +420,7 @@ namespace Msg
                 }
                 break;
               case 31:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.AttackBugy.Add(Msg.Bugy.DeserializeLengthDelimited(stream));
@@ -429,7 +429,7 @@ namespace Msg
                 }
                 break;
               case 32:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.TournamentBugy.Add(Msg.Bugy.DeserializeLengthDelimited(stream));
@@ -438,7 +438,7 @@ namespace Msg
                 }
                 break;
               case 33:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.FunctionsBuilds.Add(Msg.FunctionsBuild.DeserializeLengthDelimited(stream));
@@ -447,7 +447,7 @@ namespace Msg
                 }
                 break;
               case 34:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.BlockFunctionsBuild.Add(Msg.BlockFunctionsBuild.DeserializeLengthDelimited(stream));
@@ -458,7 +458,7 @@ namespace Msg
               case 35:
                 // Field 35 is a repeated varint, one value per key, truncated to 32 bits like the
                 // others.
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.ClearChalengeActivity.Add((int)ProtocolParser.ReadUInt64(stream));
@@ -467,7 +467,7 @@ namespace Msg
                 }
                 break;
               case 36:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.FamilyWar == null)
@@ -479,7 +479,7 @@ namespace Msg
                 }
                 break;
               case 38:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.FriendApplicant.Add(Msg.FriendApplicant.DeserializeLengthDelimited(stream));
@@ -488,7 +488,7 @@ namespace Msg
                 }
                 break;
               case 39:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.Friend.Add(Msg.Friend.DeserializeLengthDelimited(stream));
@@ -497,7 +497,7 @@ namespace Msg
                 }
                 break;
               case 40:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.GiveStrength.Add(Msg.GiveStrength.DeserializeLengthDelimited(stream));
@@ -506,7 +506,7 @@ namespace Msg
                 }
                 break;
               case 41:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   // A single scalar; a later occurrence overwrites an earlier one.
@@ -516,7 +516,7 @@ namespace Msg
                 }
                 break;
               case 42:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.CampaignBattleLevels.Add(Msg.CampaignBattleLevel.DeserializeLengthDelimited(stream));
@@ -525,7 +525,7 @@ namespace Msg
                 }
                 break;
               case 43:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.Applicant.Add((int)ProtocolParser.ReadUInt64(stream));
@@ -534,17 +534,17 @@ namespace Msg
                 }
                 break;
               case 48:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   // Length-delimited UTF-8 string. It replaces any earlier value rather than appending.
-  instance.ClientCorpsUrl = (string)(ProtocolParser.ReadString(stream));
+  instance.ClientCorpsUrl = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 49:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteCityLevel = (int)ProtocolParser.ReadUInt64(stream);
@@ -553,7 +553,7 @@ namespace Msg
                 }
                 break;
               case 50:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteCityResetCount = (int)ProtocolParser.ReadUInt64(stream);
@@ -562,7 +562,7 @@ namespace Msg
                 }
                 break;
               case 51:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteCityPassLevelCount = (int)ProtocolParser.ReadUInt64(stream);
@@ -571,7 +571,7 @@ namespace Msg
                 }
                 break;
               case 52:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteCityScore = (int)ProtocolParser.ReadUInt64(stream);
@@ -580,7 +580,7 @@ namespace Msg
                 }
                 break;
               case 53:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.InfiniteCitys == null)
@@ -592,7 +592,7 @@ namespace Msg
                 }
                 break;
               case 54:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteCityStar = (int)ProtocolParser.ReadUInt64(stream);
@@ -601,7 +601,7 @@ namespace Msg
                 }
                 break;
               case 55:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.LeadersBlood.Add(Msg.InfiniteCityBattleLeader.DeserializeLengthDelimited(stream));
@@ -610,7 +610,7 @@ namespace Msg
                 }
                 break;
               case 56:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.InfiniteCityScoreGoods.Add(Msg.ScoreGoods.DeserializeLengthDelimited(stream));
@@ -619,7 +619,7 @@ namespace Msg
                 }
                 break;
               case 57:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteCitySkillId = (int)ProtocolParser.ReadUInt64(stream);
@@ -628,7 +628,7 @@ namespace Msg
                 }
                 break;
               case 58:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.LeadersOnBattle.Add(Msg.InfiniteCityLeaderId.DeserializeLengthDelimited(stream));
@@ -637,7 +637,7 @@ namespace Msg
                 }
                 break;
               case 59:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.FunctionsItems.Add(Msg.FunctionsItem.DeserializeLengthDelimited(stream));
@@ -646,7 +646,7 @@ namespace Msg
                 }
                 break;
               case 60:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.FriendPointBuyInfo.Add(Msg.StoreGoods.DeserializeLengthDelimited(stream));
@@ -655,7 +655,7 @@ namespace Msg
                 }
                 break;
               case 61:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   // The (long) cast reinterprets the 64 bits, so a varint above long.MaxValue comes back negative.
@@ -666,7 +666,7 @@ namespace Msg
                 }
                 break;
               case 62:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   // Repeated varint; duplicates are kept as separate entries.
@@ -676,16 +676,16 @@ namespace Msg
                 }
                 break;
               case 63:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.InfiniteCityFriends = (string)(ProtocolParser.ReadString(stream));
+  instance.InfiniteCityFriends = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 64:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteCityOpenTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -694,16 +694,16 @@ namespace Msg
                 }
                 break;
               case 65:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.InviteCode = (string)(ProtocolParser.ReadString(stream));
+  instance.InviteCode = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 66:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.InviteCodePlayers.Add(Msg.InviteCodePlayerInfo.DeserializeLengthDelimited(stream));
@@ -712,7 +712,7 @@ namespace Msg
                 }
                 break;
               case 67:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.InviteCodeStates.Add(Msg.InviteCodeStateInfo.DeserializeLengthDelimited(stream));
@@ -721,7 +721,7 @@ namespace Msg
                 }
                 break;
               case 68:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.IsInvited = (int)ProtocolParser.ReadUInt64(stream);
@@ -730,7 +730,7 @@ namespace Msg
                 }
                 break;
               case 69:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InviteCodeOpenTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -739,7 +739,7 @@ namespace Msg
                 }
                 break;
               case 70:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.KamikiCardExchangeOpenTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -748,7 +748,7 @@ namespace Msg
                 }
                 break;
               case 71:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.KamikiCardExchangeEndTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -757,7 +757,7 @@ namespace Msg
                 }
                 break;
               case 72:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.PlayerleagueInfo == null)
@@ -769,7 +769,7 @@ namespace Msg
                 }
                 break;
               case 73:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.LeagueInfo == null)
@@ -781,7 +781,7 @@ namespace Msg
                 }
                 break;
               case 74:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.LeagueOpenTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -790,7 +790,7 @@ namespace Msg
                 }
                 break;
               case 75:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.LeagueWarOpenTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -799,7 +799,7 @@ namespace Msg
                 }
                 break;
               case 76:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.TalentInfos.Add(Msg.TalentInfo.DeserializeLengthDelimited(stream));
@@ -808,7 +808,7 @@ namespace Msg
                 }
                 break;
               case 77:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.SweepFarWarBoxLevels.Add(Msg.SweepFarWarBoxModel.DeserializeLengthDelimited(stream));
@@ -817,7 +817,7 @@ namespace Msg
                 }
                 break;
               case 78:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.SpecialTaskTates.Add(Msg.SpecialTaskState.DeserializeLengthDelimited(stream));
@@ -826,7 +826,7 @@ namespace Msg
                 }
                 break;
               case 79:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.SpecialTaskOpenTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -835,7 +835,7 @@ namespace Msg
                 }
                 break;
               case 82:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.InfiniteMaxLevel = (int)ProtocolParser.ReadUInt64(stream);
@@ -844,7 +844,7 @@ namespace Msg
                 }
                 break;
               case 83:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.CountryWarOpenTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -855,7 +855,7 @@ namespace Msg
               // The key is (60084 << 3) | 0 = 480672, a three-byte varint 0xA0 0xAB 0x1D. It is
               // listed between 83 and 84, but the order of cases does not matter.
               case 60084:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.CountryWarEndTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -865,7 +865,7 @@ namespace Msg
                 break;
               // Key (60085 << 3) | 0 = 480680, also a three-byte varint.
               case 60085:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.CountryWarSeasonNo = (int)ProtocolParser.ReadUInt64(stream);
@@ -874,7 +874,7 @@ namespace Msg
                 }
                 break;
               case 84:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.SysEvents.Add(Msg.SysEvent.DeserializeLengthDelimited(stream));
@@ -883,7 +883,7 @@ namespace Msg
                 }
                 break;
               case 85:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.CountryWarBattles.Add(Msg.CountryWarBattle.DeserializeLengthDelimited(stream));
@@ -892,7 +892,7 @@ namespace Msg
                 }
                 break;
               case 86:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.TimeZoneHours = (int)ProtocolParser.ReadUInt64(stream);
@@ -901,7 +901,7 @@ namespace Msg
                 }
                 break;
               case 87:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.BindingTwitterRewardGetTimes = (int)ProtocolParser.ReadUInt64(stream);
@@ -910,7 +910,7 @@ namespace Msg
                 }
                 break;
               case 88:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.DailyFriendPoint = (int)ProtocolParser.ReadUInt64(stream);
@@ -919,7 +919,7 @@ namespace Msg
                 }
                 break;
               case 89:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.MeAssistedFriendTimes = (int)ProtocolParser.ReadUInt64(stream);
@@ -928,7 +928,7 @@ namespace Msg
                 }
                 break;
               case 90:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.SevenGodsInfo == null)
@@ -940,7 +940,7 @@ namespace Msg
                 }
                 break;
               case 91:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.CollectExchangeInfo == null)
@@ -956,7 +956,7 @@ namespace Msg
                 // BinaryReader always reads little-endian, which matches protobuf's byte order on
                 // any platform. It reads from the same stream position, so Position advances by
                 // exactly 4.
-                if(keyV2.WireType == Wire.Fixed32)
+                if(key.WireType == Wire.Fixed32)
                 {
                     
   instance.Recharge = br.ReadSingle();
@@ -965,7 +965,7 @@ namespace Msg
                 }
                 break;
               case 94:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.SoulEquipCollect == null)
@@ -977,7 +977,7 @@ namespace Msg
                 }
                 break;
               case 96:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.PowerLevel = (int)ProtocolParser.ReadUInt64(stream);
@@ -986,7 +986,7 @@ namespace Msg
                 }
                 break;
               case 97:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   // Bool sent as a varint.
@@ -996,61 +996,61 @@ namespace Msg
                 }
                 break;
               case 98:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.ZhitianKamikiOpenTime = (string)(ProtocolParser.ReadString(stream));
+  instance.ZhitianKamikiOpenTime = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 99:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.ZhitianKamikiEndTime = (string)(ProtocolParser.ReadString(stream));
+  instance.ZhitianKamikiEndTime = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 100:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.WutianKamikiOpenTime = (string)(ProtocolParser.ReadString(stream));
+  instance.WutianKamikiOpenTime = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 101:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.WutianKamikiEndTime = (string)(ProtocolParser.ReadString(stream));
+  instance.WutianKamikiEndTime = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 102:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.ShangshanKamikiOpenTime = (string)(ProtocolParser.ReadString(stream));
+  instance.ShangshanKamikiOpenTime = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 103:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.ShangshanKamikiEndTime = (string)(ProtocolParser.ReadString(stream));
+  instance.ShangshanKamikiEndTime = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 104:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.StrangetChatModels.Add(Msg.StrangerChatModel.DeserializeLengthDelimited(stream));
@@ -1059,7 +1059,7 @@ namespace Msg
                 }
                 break;
               case 105:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   // Repeated 64-bit varint; the (long) cast keeps all 64 bits.
@@ -1069,7 +1069,7 @@ namespace Msg
                 }
                 break;
               case 106:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.GemStones.Add(Msg.GemStone.DeserializeLengthDelimited(stream));
@@ -1078,7 +1078,7 @@ namespace Msg
                 }
                 break;
               case 107:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.FacebookRewardCanGet = ProtocolParser.ReadBool(stream);
@@ -1087,7 +1087,7 @@ namespace Msg
                 }
                 break;
               case 108:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.FacebookRewardGetTimes = (int)ProtocolParser.ReadUInt64(stream);
@@ -1096,7 +1096,7 @@ namespace Msg
                 }
                 break;
               case 109:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.IsFirstMonthCardRewardCanGet = ProtocolParser.ReadBool(stream);
@@ -1105,7 +1105,7 @@ namespace Msg
                 }
                 break;
               case 110:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.IsFirstMonthCardRewardGet = ProtocolParser.ReadBool(stream);
@@ -1114,16 +1114,16 @@ namespace Msg
                 }
                 break;
               case 111:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
-  instance.Channel = (string)(ProtocolParser.ReadString(stream));
+  instance.Channel = ProtocolParser.ReadString(stream);
 
                   continue;
                 }
                 break;
               case 112:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.GhostMonsters.Add(Msg.GhostMonster.DeserializeLengthDelimited(stream));
@@ -1132,7 +1132,7 @@ namespace Msg
                 }
                 break;
               case 114:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.SwearGhostMonsterInfo == null)
@@ -1144,7 +1144,7 @@ namespace Msg
                 }
                 break;
               case 115:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.ChristmasInfo == null)
@@ -1156,7 +1156,7 @@ namespace Msg
                 }
                 break;
               case 116:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.NewYearActivityTime.Add(Msg.NewYearActivityTime.DeserializeLengthDelimited(stream));
@@ -1165,7 +1165,7 @@ namespace Msg
                 }
                 break;
               case 117:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 // A nested message, merged into an existing object when present.
@@ -1178,7 +1178,7 @@ namespace Msg
                 }
                 break;
               case 118:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.TryAtkTournamentResults.Add(Msg.TryAtkTournamentResult.DeserializeLengthDelimited(stream));
@@ -1187,7 +1187,7 @@ namespace Msg
                 }
                 break;
               case 119:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.Shops.Add(Msg.Shop.DeserializeLengthDelimited(stream));
@@ -1196,7 +1196,7 @@ namespace Msg
                 }
                 break;
               case 120:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   // Repeated varint, one value per key, with duplicates kept.
@@ -1206,7 +1206,7 @@ namespace Msg
                 }
                 break;
               case 121:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.Anniversary == null)
@@ -1218,7 +1218,7 @@ namespace Msg
                 }
                 break;
               case 122:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.AnniversaryTime == null)
@@ -1230,7 +1230,7 @@ namespace Msg
                 }
                 break;
               case 123:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.LeaderStarActivityIndexs.Add(Msg.LeaderStarActivityIndexs.DeserializeLengthDelimited(stream));
@@ -1239,7 +1239,7 @@ namespace Msg
                 }
                 break;
               case 127:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.ServerActivityTimeModule.Add(Msg.ServerActivityTimeModule.DeserializeLengthDelimited(stream));
@@ -1248,7 +1248,7 @@ namespace Msg
                 }
                 break;
               case 128:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.Bingo == null)
@@ -1260,7 +1260,7 @@ namespace Msg
                 }
                 break;
               case 129:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.SoulCaliburInfos.Add(Msg.SoulCalibur.DeserializeLengthDelimited(stream));
@@ -1269,7 +1269,7 @@ namespace Msg
                 }
                 break;
               case 130:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.SoulCaliburStep = ProtocolParser.ReadBool(stream);
@@ -1278,7 +1278,7 @@ namespace Msg
                 }
                 break;
               case 131:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.LeagueWarWeekTimeNum = (int)ProtocolParser.ReadUInt64(stream);
@@ -1287,7 +1287,7 @@ namespace Msg
                 }
                 break;
               case 133:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
   instance.CrossDressFormation.Add(Msg.Formation.DeserializeLengthDelimited(stream));
@@ -1296,7 +1296,7 @@ namespace Msg
                 }
                 break;
               case 134:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.PlayerCrossDressInfo == null)
@@ -1308,7 +1308,7 @@ namespace Msg
                 }
                 break;
               case 135:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.RegressionActivityInfo == null)
@@ -1320,7 +1320,7 @@ namespace Msg
                 }
                 break;
               case 136:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.RecallActivityInfo == null)
@@ -1332,7 +1332,7 @@ namespace Msg
                 }
                 break;
               case 137:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.MineInfo == null)
@@ -1344,7 +1344,7 @@ namespace Msg
                 }
                 break;
               case 138:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   instance.CrossDressTime = (long)ProtocolParser.ReadUInt64(stream);
@@ -1353,7 +1353,7 @@ namespace Msg
                 }
                 break;
               case 139:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.FourSacrifices == null)
@@ -1365,7 +1365,7 @@ namespace Msg
                 }
                 break;
               case 140:
-                if(keyV2.WireType == Wire.Varint)
+                if(key.WireType == Wire.Varint)
                 {
                     
   // Repeated varint, one value per key.
@@ -1375,7 +1375,7 @@ namespace Msg
                 }
                 break;
               case 141:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.SwearSacrificeInfo == null)
@@ -1387,7 +1387,7 @@ namespace Msg
                 }
                 break;
               case 142:
-                if(keyV2.WireType == Wire.LengthDelimited)
+                if(key.WireType == Wire.LengthDelimited)
                 {
                     
                 if(instance.GongXunRecordActivity == null)
@@ -1405,7 +1405,7 @@ namespace Msg
             // Unlisted fields, and listed ones with another wire type, are skipped by their wire
             // type, so they are passed over without breaking the rest of the parse. Then leaves
             // the outer switch so the loop reads the next key.
-            ProtocolParser.SkipKey(stream, keyV2);
+            ProtocolParser.SkipKey(stream, key);
             break;
         }
       }

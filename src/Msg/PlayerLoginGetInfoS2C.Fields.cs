@@ -4,29 +4,6 @@ namespace Msg
 {
     public partial class PlayerLoginGetInfoS2C
     {
-        // Field numbers of the fields named. Serialize writes them as raw key bytes, where each one
-        // also reads as the one-byte key of another field: 10 is field 1 length-delimited, and
-        // CrossDressTimeFieldID, 1 is the two-byte key of field 17.
-        public const int PveInfosFieldID = 10;
-        public const int SwearHeroInfoFieldID = 18;
-        public const int ChallengeActivityFieldID = 26;
-        public const int ActivityFieldID = 29;
-        public const int BlockFunctionsBuildFieldID = 34;
-        public const int CampaignBattleLevelsFieldID = 42;
-        public const int InfiniteCityResetCountFieldID = 50;
-        public const int LeadersOnBattleFieldID = 58;
-        public const int LeagueOpenTimeFieldID = 74;
-        public const int InfiniteMaxLevelFieldID = 82;
-        public const int DailyFriendPointFieldID = 88;
-        public const int PowerLevelFieldID = 96;
-        public const int StrangetChatModelsFieldID = 104;
-        public const int SwearGhostMonsterInfoFieldID = 114;
-        public const int AnniversaryTimeFieldID = 122;
-        public const int BingoFieldID = 128;
-        public const int SoulCaliburStepFieldID = 130;
-        public const int RecallActivityInfoFieldID = 136;
-        public const int CrossDressTimeFieldID = 138;
-
         // The fields in field-number order; the readers create every list, Serialize skips null ones.
         public Msg.PlayerInfo PlayerInfo;
         public Msg.PlayerRes PlayerRes;

@@ -19,13 +19,13 @@ namespace Msg
 			// the stream on each call, so its four bytes land between the surrounding direct
 			// writes. It is deliberately not disposed, because disposing a BinaryWriter built this
 			// way also closes the caller's stream.
-			var _inst_writer = new BinaryWriter(stream);
+			var writer = new BinaryWriter(stream);
 			// A nested message is written as key, then byte length, then body. The length must
 			// come before the body but is only known after the body is serialized. So each nested
 			// message is first written into its own MemoryStream and copied out afterwards.
 			if(instance.PlayerInfo != null)
 			{
-				stream.WriteByte((byte)PveInfosFieldID);
+				stream.WriteByte(10);
 				using (var msPlayerInfo = new MemoryStream())
 				{
 					Msg.PlayerInfo.Serialize(msPlayerInfo, instance.PlayerInfo);
@@ -44,7 +44,7 @@ namespace Msg
 			}
 			if(instance.PlayerRes != null)
 			{
-				stream.WriteByte((byte)SwearHeroInfoFieldID);
+				stream.WriteByte(18);
 				using (var msPlayerRes = new MemoryStream())
 				{
 					Msg.PlayerRes.Serialize(msPlayerRes, instance.PlayerRes);
@@ -60,7 +60,7 @@ namespace Msg
 				// cannot tell the two apart.
 				foreach(var instanceBuildings in instance.Buildings)
 				{
-					stream.WriteByte((byte)ChallengeActivityFieldID);
+					stream.WriteByte(26);
 					using (var msBuildings = new MemoryStream())
 					{
 						Msg.BuildingInfo.Serialize(msBuildings, instanceBuildings);
@@ -74,7 +74,7 @@ namespace Msg
 			{
 				foreach(var instanceLeaders in instance.Leaders)
 				{
-					stream.WriteByte((byte)BlockFunctionsBuildFieldID);
+					stream.WriteByte(34);
 					using (var msLeaders = new MemoryStream())
 					{
 						Msg.LeaderInfo.Serialize(msLeaders, instanceLeaders);
@@ -88,7 +88,7 @@ namespace Msg
 			{
 				foreach(var instanceTechnologyInfos in instance.TechnologyInfos)
 				{
-					stream.WriteByte((byte)CampaignBattleLevelsFieldID);
+					stream.WriteByte(42);
 					using (var msTechnologyInfos = new MemoryStream())
 					{
 						Msg.TechnologyInfo.Serialize(msTechnologyInfos, instanceTechnologyInfos);
@@ -102,7 +102,7 @@ namespace Msg
 			{
 				foreach(var instanceGiftInfos in instance.GiftInfos)
 				{
-					stream.WriteByte((byte)InfiniteCityResetCountFieldID);
+					stream.WriteByte(50);
 					using (var msGiftInfos = new MemoryStream())
 					{
 						Msg.GiftInfo.Serialize(msGiftInfos, instanceGiftInfos);
@@ -116,7 +116,7 @@ namespace Msg
 			{
 				foreach(var instanceEquipInfos in instance.EquipInfos)
 				{
-					stream.WriteByte((byte)LeagueOpenTimeFieldID);
+					stream.WriteByte(74);
 					using (var msEquipInfos = new MemoryStream())
 					{
 						Msg.Equip.Serialize(msEquipInfos, instanceEquipInfos);
@@ -130,7 +130,7 @@ namespace Msg
 			{
 				foreach(var instancePveInfos in instance.PveInfos)
 				{
-					stream.WriteByte((byte)InfiniteMaxLevelFieldID);
+					stream.WriteByte(82);
 					using (var msPveInfos = new MemoryStream())
 					{
 						Msg.PVE.Serialize(msPveInfos, instancePveInfos);
@@ -147,7 +147,7 @@ namespace Msg
 				// with a length-prefixed block.
 				foreach(var instancePassedTargetTask in instance.PassedTargetTask)
 				{
-					stream.WriteByte((byte)DailyFriendPointFieldID);
+					stream.WriteByte(88);
 					// The value is widened to 64 bits before varint encoding. If the source value
 					// is signed and negative, it becomes a very large unsigned number and costs
 					// the full 10 varint bytes. For example, -1 becomes 0xFFFFFFFFFFFFFFFF.
@@ -158,7 +158,7 @@ namespace Msg
 			{
 				foreach(var instancePassedDayTask in instance.PassedDayTask)
 				{
-					stream.WriteByte((byte)PowerLevelFieldID);
+					stream.WriteByte(96);
 					ProtocolParser.WriteUInt64(stream, (UInt64)instancePassedDayTask);
 				}
 			}
@@ -166,13 +166,13 @@ namespace Msg
 			{
 				foreach(var instancePassedAchievementsTask in instance.PassedAchievementsTask)
 				{
-					stream.WriteByte((byte)StrangetChatModelsFieldID);
+					stream.WriteByte(104);
 					ProtocolParser.WriteUInt64(stream, (UInt64)instancePassedAchievementsTask);
 				}
 			}
 			if(instance.TaskState != null)
 			{
-				stream.WriteByte((byte)SwearGhostMonsterInfoFieldID);
+				stream.WriteByte(114);
 				using (var msTaskState = new MemoryStream())
 				{
 					Msg.TaskStateChangeS2C.Serialize(msTaskState, instance.TaskState);
@@ -185,7 +185,7 @@ namespace Msg
 			{
 				foreach(var instanceAtkFormation in instance.AtkFormation)
 				{
-					stream.WriteByte((byte)AnniversaryTimeFieldID);
+					stream.WriteByte(122);
 					using (var msAtkFormation = new MemoryStream())
 					{
 						Msg.Formation.Serialize(msAtkFormation, instanceAtkFormation);
@@ -218,7 +218,7 @@ namespace Msg
 			{
 				foreach(var instanceMallBuyInfo in instance.MallBuyInfo)
 				{
-					stream.Write(new byte[]{CrossDressTimeFieldID, 1}, 0, 2);
+					stream.Write(new byte[]{138, 1}, 0, 2);
 					using (var msMallBuyInfo = new MemoryStream())
 					{
 						Msg.StoreGoods.Serialize(msMallBuyInfo, instanceMallBuyInfo);
@@ -380,7 +380,7 @@ namespace Msg
 			{
 				foreach(var instanceTournamentBugy in instance.TournamentBugy)
 				{
-					stream.Write(new byte[]{SoulCaliburStepFieldID, 2}, 0, 2);
+					stream.Write(new byte[]{130, 2}, 0, 2);
 					using (var msTournamentBugy = new MemoryStream())
 					{
 						Msg.Bugy.Serialize(msTournamentBugy, instanceTournamentBugy);
@@ -394,7 +394,7 @@ namespace Msg
 			{
 				foreach(var instanceFunctionsBuilds in instance.FunctionsBuilds)
 				{
-					stream.Write(new byte[]{CrossDressTimeFieldID, 2}, 0, 2);
+					stream.Write(new byte[]{138, 2}, 0, 2);
 					using (var msFunctionsBuilds = new MemoryStream())
 					{
 						Msg.FunctionsBuild.Serialize(msFunctionsBuilds, instanceFunctionsBuilds);
@@ -439,7 +439,7 @@ namespace Msg
 			}
 			if(instance.SwearEquipInfo != null)
 			{
-				stream.WriteByte((byte)LeadersOnBattleFieldID);
+				stream.WriteByte(58);
 				using (var msSwearEquipInfo = new MemoryStream())
 				{
 					Msg.SwearEquipInfo.Serialize(msSwearEquipInfo, instance.SwearEquipInfo);
@@ -522,12 +522,12 @@ namespace Msg
 			// string with non-ASCII text is longer on the wire than its Length.
 			if(instance.ClientCorpsUrl != null)
 			{
-				stream.Write(new byte[]{SoulCaliburStepFieldID, 3}, 0, 2);
+				stream.Write(new byte[]{130, 3}, 0, 2);
 				// The UTF-8 byte count is what goes into the length prefix. For "ab" that is 2. A
 				// three-byte UTF-8 character adds 3 bytes, not 1.
 				ProtocolParser.WriteBytes(stream, System.Text.Encoding.UTF8.GetBytes(instance.ClientCorpsUrl));
 			}
-			stream.Write(new byte[]{RecallActivityInfoFieldID, 3}, 0, 2);
+			stream.Write(new byte[]{136, 3}, 0, 2);
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.InfiniteCityLevel);
 			stream.Write(new byte[]{144, 3}, 0, 2);
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.InfiniteCityResetCount);
@@ -635,11 +635,11 @@ namespace Msg
 				stream.Write(new byte[]{250, 3}, 0, 2);
 				ProtocolParser.WriteBytes(stream, System.Text.Encoding.UTF8.GetBytes(instance.InfiniteCityFriends));
 			}
-			stream.Write(new byte[]{BingoFieldID, 4}, 0, 2);
+			stream.Write(new byte[]{128, 4}, 0, 2);
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.InfiniteCityOpenTime);
 			if(instance.InviteCode != null)
 			{
-				stream.Write(new byte[]{CrossDressTimeFieldID, 4}, 0, 2);
+				stream.Write(new byte[]{138, 4}, 0, 2);
 				ProtocolParser.WriteBytes(stream, System.Text.Encoding.UTF8.GetBytes(instance.InviteCode));
 			}
 			if(instance.InviteCodePlayers != null)
@@ -755,9 +755,9 @@ namespace Msg
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.InfiniteMaxLevel);
 			stream.Write(new byte[]{152, 5}, 0, 2);
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.CountryWarOpenTime);
-			stream.Write(new byte[]{160, 171, ActivityFieldID}, 0, 3);
+			stream.Write(new byte[]{160, 171, 29}, 0, 3);
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.CountryWarEndTime);
-			stream.Write(new byte[]{168, 171, ActivityFieldID}, 0, 3);
+			stream.Write(new byte[]{168, 171, 29}, 0, 3);
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.CountryWarSeasonNo);
 			if(instance.SysEvents != null)
 			{
@@ -822,10 +822,10 @@ namespace Msg
 			// Recharge must stay a 4-byte type such as float or int. An 8-byte type here would
 			// shift every following key, and a reader would misparse the rest of the message.
 			stream.Write(new byte[]{237, 5}, 0, 2);
-			// This is the only write that goes through _inst_writer instead of the stream or
+			// This is the only write that goes through writer instead of the stream or
 			// ProtocolParser. Changing it to a varint write would also require changing the
 			// wire-type bits in the key above.
-			_inst_writer.Write(instance.Recharge);
+			writer.Write(instance.Recharge);
 			if(instance.SoulEquipCollect != null)
 			{
 				stream.Write(new byte[]{242, 5}, 0, 2);
@@ -837,9 +837,9 @@ namespace Msg
 					stream.Write(msSoulEquipCollect.GetBuffer(), 0, (int)MessageSize);
 				}
 			}
-			stream.Write(new byte[]{BingoFieldID, 6}, 0, 2);
+			stream.Write(new byte[]{128, 6}, 0, 2);
 			ProtocolParser.WriteUInt64(stream, (UInt64)instance.PowerLevel);
-			stream.Write(new byte[]{RecallActivityInfoFieldID, 6}, 0, 2);
+			stream.Write(new byte[]{136, 6}, 0, 2);
 			// Bools are written as a one-byte varint after a wire-type-0 key, and always written,
 			// so false still appears in the output as an explicit 0.
 			ProtocolParser.WriteBool(stream, instance.HeroLevelDayRewardGet);
@@ -928,7 +928,7 @@ namespace Msg
 			{
 				foreach(var instanceGhostMonsters in instance.GhostMonsters)
 				{
-					stream.Write(new byte[]{SoulCaliburStepFieldID, 7}, 0, 2);
+					stream.Write(new byte[]{130, 7}, 0, 2);
 					using (var msGhostMonsters = new MemoryStream())
 					{
 						Msg.GhostMonster.Serialize(msGhostMonsters, instanceGhostMonsters);
@@ -1075,7 +1075,7 @@ namespace Msg
 			}
 			if(instance.Bingo != null)
 			{
-				stream.Write(new byte[]{SoulCaliburStepFieldID, 8}, 0, 2);
+				stream.Write(new byte[]{130, 8}, 0, 2);
 				using (var msBingo = new MemoryStream())
 				{
 					Msg.BinGo.Serialize(msBingo, instance.Bingo);
@@ -1088,7 +1088,7 @@ namespace Msg
 			{
 				foreach(var instanceSoulCaliburInfos in instance.SoulCaliburInfos)
 				{
-					stream.Write(new byte[]{CrossDressTimeFieldID, 8}, 0, 2);
+					stream.Write(new byte[]{138, 8}, 0, 2);
 					using (var msSoulCaliburInfos = new MemoryStream())
 					{
 						Msg.SoulCalibur.Serialize(msSoulCaliburInfos, instanceSoulCaliburInfos);

@@ -248,14 +248,14 @@ namespace Msg
                 // therefore fits in one byte below 128 and can be matched directly. For example,
                 // 10 is field 1 with wire type 2 (length-delimited), and 88 is field 11 with wire
                 // type 0 (varint).
-                int field = stream.ReadByte();
+                int keyByte = stream.ReadByte();
                 // ReadByte returns -1 only at end of stream, and that is the normal way this loop
                 // ends. Any other byte value, including 0, is treated as the start of a key.
-                if (field == -1)
+                if (keyByte == -1)
                 {
                     break;
                 }
-                switch (field)
+                switch (keyByte)
                 {
                     // Cases in this outer switch are raw key bytes, not field numbers. The inner
                     // switch under default uses field numbers, so one number names different
@@ -346,7 +346,7 @@ namespace Msg
                         // arrives here. For example, field 41 as a varint has key 41 << 3 = 328
                         // and comes in as 0xC8 0x02. Single-byte keys whose wire type matches no
                         // outer case also land here.
-                        SilentOrbit.ProtocolBuffers.Key key = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)field, stream);
+                        SilentOrbit.ProtocolBuffers.Key key = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
                         // This switch has cases only for field number 0 and for numbers from 17
                         // up. A field from 1 to 15 with a wire type the outer switch did not list
                         // goes to SkipKey below. So does field 8, which has no case anywhere.

@@ -1,5 +1,3 @@
-using System.Net.Sockets;
-using SilentOrbit.ProtocolBuffers;
 
 namespace Msg
 {
