@@ -1,5 +1,4 @@
 using UnityEngine;
-using System;
 using System.Collections.Generic;
 
 public class GlobalWarCellAtlasMgr
@@ -50,20 +49,19 @@ class GlobalWarCellDepthMgr
 
 public class GlobalWarCellTextureMgr
 {
-        Dictionary<string, Texture> m_atlasDic = new Dictionary<string, Texture> ();
+        Dictionary<string, Texture> m_textureDic = new Dictionary<string, Texture> ();
 
         public Texture GetTexture (string path)
         {
             // Trimming first makes paths that differ only by surrounding whitespace share one
             // entry.
             path = path.Trim();
-            if (m_atlasDic.ContainsKey (path)) {
-                return m_atlasDic [path];
+            if (m_textureDic.ContainsKey (path)) {
+                return m_textureDic [path];
             }
-            Texture tex = null;
-            tex = ResourcesWrapper.Load(path) as Texture;
+            Texture tex = ResourcesWrapper.Load(path) as Texture;
             // A null load result is cached too, so a missing texture is never looked up again.
-            m_atlasDic.Add(path, tex);
+            m_textureDic.Add(path, tex);
             return tex;
         }
 }

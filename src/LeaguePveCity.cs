@@ -1,7 +1,5 @@
 using UnityEngine;
-using System;
 using Tuner.Data;
-using Tuner.Event;
 
 
 /// <summary>
@@ -64,8 +62,7 @@ class LeaguePveCity : MonoBehaviour {
         Debug.Log("CanAtkCity " + leagueCrusade.ID);
         if (leagueCrusade.Type == 0) {
             GameObject prefab = GUtil.InstancePrefab("ui/League/LeagueTownUI");
-            LeagueTownUI tempLeaguePveTownUI = prefab.AddComponent<LeagueTownUI>();
-            tempLeaguePveTownUI.Init();
+            prefab.AddComponent<LeagueTownUI>().Init();
             // Setting parent keeps the world transform, so localScale is reset afterwards to undo
             // the parent's scale.
             prefab.transform.parent = mainUI.transform;
@@ -73,15 +70,13 @@ class LeaguePveCity : MonoBehaviour {
             prefab.transform.localScale=Vector3.one;
         } else if (leagueCrusade.Type == 2) {
             GameObject prefab = GUtil.InstancePrefab("ui/League/LeagueBossUI");
-            LeagueBossUI tempPveBossUI = prefab.AddComponent<LeagueBossUI>();
-            tempPveBossUI.Init(leagueCrusade.ID);
+            prefab.AddComponent<LeagueBossUI>().Init(leagueCrusade.ID);
             prefab.transform.parent = mainUI.transform;
             prefab.transform.position = Vector3.zero;
             prefab.transform.localScale = Vector3.one;
         } else {
             GameObject prefab = GUtil.InstancePrefab("ui/League/LeagueLevelUI");
-            LeagueLevelInfoUI tempLeaguePveUI = prefab.AddComponent<LeagueLevelInfoUI>();
-            tempLeaguePveUI.Init(leagueCrusade.ID);
+            prefab.AddComponent<LeagueLevelInfoUI>().Init(leagueCrusade.ID);
             prefab.transform.parent = mainUI.transform;
             prefab.transform.position = Vector3.zero;
             prefab.transform.localScale = Vector3.one;

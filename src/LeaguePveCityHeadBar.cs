@@ -1,6 +1,4 @@
 using UnityEngine;
-using Tuner.Data;
-using Tuner.Event;
 
 
 /// <summary>
@@ -26,8 +24,8 @@ class LeaguePveCityHeadBar : MonoBehaviour {
     float m_checkTimeSpan = 1;
     float m_accTime = 0;
 
-    GameObject mType1;
-    GameObject mType2;
+    GameObject m_bigCircle;
+    GameObject m_enBigCircle;
 
     public void Init(LeaguePveCity city, TDStruct.LeagueCrusade leagueCrusade) {
         m_city = city;
@@ -51,19 +49,19 @@ class LeaguePveCityHeadBar : MonoBehaviour {
 
     void InitUI() {
 
-        mType1 = GUtil.FindGameObjectInChildren("bigCircle", transform);
-        mType2 = GUtil.FindGameObjectInChildren("EnbigCircle", transform);
-        Transform tSelect = mType1.transform;
+        m_bigCircle = GUtil.FindGameObjectInChildren("bigCircle", transform);
+        m_enBigCircle = GUtil.FindGameObjectInChildren("EnbigCircle", transform);
+        Transform tSelect = m_bigCircle.transform;
         // English uses the "EnbigCircle" layout and other languages use "bigCircle". All later
         // lookups search only under the chosen one, and the other is hidden.
         if (CommonUseConfig.m_Language == ELanguage.enEn) {
-            tSelect = mType2.transform;
-            mType1.SetActive(false);
-            mType2.SetActive(true);
+            tSelect = m_enBigCircle.transform;
+            m_bigCircle.SetActive(false);
+            m_enBigCircle.SetActive(true);
         }else{
-            tSelect = mType1.transform;
-            mType1.SetActive(true);
-            mType2.SetActive(false);
+            tSelect = m_bigCircle.transform;
+            m_bigCircle.SetActive(true);
+            m_enBigCircle.SetActive(false);
         }   
 
         m_canAtk = GUtil.FindGameObjectInChildren("canAtk", tSelect).GetComponent<UISprite>();
@@ -138,7 +136,7 @@ class LeaguePveCityHeadBar : MonoBehaviour {
                 //领取过了就不提示
                 if (!SingletonMgr.GetDataPool().m_leagueDataMgr.m_LeagueInfo.LeagueWarInfo.PlayerLeagueWar.MeGetedBossRewardPveId.Contains(hasAtkedBossId)) {
                     return true;
-                };
+                }
             }
         }
         return false;

@@ -3,7 +3,6 @@
 // are templates outside it until they are instantiated.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -101,11 +100,6 @@ namespace UnityEngine
                     EngineLoop.Call(c, methodName);
                 }
             }
-        }
-
-        public static new Object Instantiate(Object original)
-        {
-            return Object.Instantiate(original);
         }
 
         internal GameObject Clone(Transform parent)
