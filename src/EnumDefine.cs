@@ -739,9 +739,6 @@ public enum LevelMapType
 	GlobalWar = 14,
 	AllSaintsDay=18,
 	Challenge = 20,
-    /// <summary>
-    /// Indented with spaces while the rest of the file uses tabs.
-    /// </summary>
     TowerDefense1 = 24,
     TowerDefense2 = 25,
 	CrossServer = 28

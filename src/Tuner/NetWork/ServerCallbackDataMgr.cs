@@ -1,5 +1,3 @@
-using Tuner.Event;
-
 namespace Tuner.NetWork
 {
     internal static partial class ServerCallbackDataMgr
